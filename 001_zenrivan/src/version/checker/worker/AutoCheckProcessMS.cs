@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.IO;
+using System.Windows.Forms;
+using System.Security.Cryptography;
+using System.Xml;
+using System.Diagnostics;
+using System.Net;
+using zenrivan.versionchecker.Properties;
+using zenrivan.version.checker.util;
+
+namespace zenrivan.version.checker.worker
+{
+    public class AutoCheckProcessMS
+    {
+        public static string Status;
+        public static string Manifest;
+        public static List<string> FilesToUpdate;
+        public static bool ForcedUpdate = false;
+        public static void ReportStatus(string status)
+        {
+            Status = Status + "\n" + status;
+        }
+
+        public static void StartUpdateCopier()
+        {
+            Process p = new Process();
+            p.StartInfo = new ProcessStartInfo(Settings.Default.UpdateApp);
+
+            p.Start();
+        }
+
+        public static void StartTargetApp(string Argument)
+        {
+            Process p = new Process();
+            p.StartInfo = (Argument == null) ? new ProcessStartInfo(Settings.Default.TargetApp) : new ProcessStartInfo(Settings.Default.TargetApp, Argument);
+            p.Start();
+            p.WaitForInputIdle();
+        }
+
+        public static void InitManifest()
+        {
+            try
+            {
+                WebClient client = new WebClient();
+                client.Proxy.Credentials = CredentialCache.DefaultCredentials;
+                Manifest = client.DownloadString(string.Format("{0}{1}", Settings.Default.ManifestBase, Settings.Default.ManifestFile));
+                Manifest = Manifest.Substring(Manifest.IndexOf('<')); // this eliminates possible byte-order marks at the front of the file, which causes trouble remarking the XML model
+            }
+            catch (WebException they)
+            {
+                throw they;
+            }
+            catch (Exception ex)
+            {
+                Logging.CreateErrorLogEntry(ex);
+                throw ex;
+            }
+        }
+        public static void InitFileList()
+        {
+
+            bool appChanged = false;
+            List<string> ClientAppList = new List<string>();
+            XmlDocument manifest = new XmlDocument();
+            manifest.XmlResolver = null;
+            manifest.LoadXml(Manifest);
+            XmlNamespaceManager manager = new XmlNamespaceManager(manifest.NameTable);
+            manager.AddNamespace("asmv1", "urn:schemas-microsoft-com:asm.v1");
+            manager.AddNamespace("asmv2", "urn:schemas-microsoft-com:asm.v2");
+            manager.AddNamespace("dsig", "http://www.w3.org/2000/09/xmldsig#");
+
+
+            XmlNodeList assemblies = manifest.SelectNodes("//asmv1:assembly/asmv2:dependency/asmv2:dependentAssembly[@dependencyType='install']", manager);
+
+            foreach (XmlNode assembly in assemblies)
+            {
+                string applicationFilename = assembly.Attributes["codebase"].Value;
+                string serverVersion = null;
+                string localVersion = null;
+                ClientAppList.Add(applicationFilename);
+                try
+                {
+                    serverVersion = assembly.SelectSingleNode("asmv2:assemblyIdentity", manager).Attributes["version"].Value;
+                    localVersion = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, applicationFilename)).GetName().Version.ToString();
+                }
+                catch
+                {
+                    appChanged = true;
+                    ForcedUpdate = true;
+                    continue;
+                }
+                if (string.Compare(localVersion, serverVersion) < 0)
+                {
+                    appChanged = true;
+                    string localText=localVersion;
+                    string[] localver = localText.Split('.');
+                    string serverText=serverVersion;
+                    string[] serverver = serverText.Split('.');
+                    if (!(string.Compare(localver[0], serverver[0]) >= 0 &&
+                         !(string.Compare(localver[1], serverver[1]) < 0)))
+                       ForcedUpdate = true;
+                }
+            }
+            if (!appChanged) ClientAppList.Clear();
+
+            // Import Files
+            try
+            {
+                XmlNodeList files = manifest.SelectNodes("//asmv1:assembly/asmv2:file", manager);
+                foreach (XmlNode file in files)
+                {
+                    string filename = file.Attributes["name"].Value;
+                    if (filename.EndsWith(".config"))
+                        continue;
+                    string digest = file.SelectSingleNode("asmv2:hash", manager).SelectSingleNode("dsig:DigestValue", manager).InnerText;
+                    if (!File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, filename)))
+                    {
+                        ClientAppList.Add(filename);
+                        appChanged = true;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                
+                Logging.CreateErrorLogEntry(ex);
+            }
+        }
+        public static bool CheckDownloadedFileVersions()
+        {
+            try
+            {
+                XmlDocument manifest = new XmlDocument();
+                manifest.XmlResolver = null;
+                manifest.LoadXml(Manifest);
+                XmlNamespaceManager manager = new XmlNamespaceManager(manifest.NameTable);
+                manager.AddNamespace("asmv1", "urn:schemas-microsoft-com:asm.v1");
+                manager.AddNamespace("asmv2", "urn:schemas-microsoft-com:asm.v2");
+                manager.AddNamespace("dsig", "http://www.w3.org/2000/09/xmldsig#");
+
+                XmlNodeList assemblies = manifest.SelectNodes("//asmv1:assembly/asmv2:dependency/asmv2:dependentAssembly[@dependencyType='install']", manager);
+
+                foreach (XmlNode assembly in assemblies)
+                {
+                    string applicationFilename = assembly.Attributes["codebase"].Value+".deploy";
+                    string localVersion = null;
+                    string serverVersion = null;
+
+                    try
+                    {
+                        serverVersion = assembly.SelectSingleNode("asmv2:assemblyIdentity", manager).Attributes["version"].Value;
+                        localVersion = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, applicationFilename)).GetName().Version.ToString();
+                    }
+                    catch
+                    {
+                        continue;
+                    }
+                    if (string.Compare(localVersion, serverVersion) != 0)
+                        return (false);
+                }
+                return (true);
+            }
+            catch (Exception ex)
+            {
+                Logging.CreateErrorLogEntry(ex);
+                return (false);
+            }
+        }
+        public static void GetUpdateFile(string FileName)
+        {
+            WebClient client = new WebClient();
+            client.Proxy.Credentials = CredentialCache.DefaultCredentials;
+            client.DownloadFile(string.Format("{0}{1}", Settings.Default.ManifestBase, FileName), GetLocalPath(FileName));
+
+        }
+        private static string GetLocalPath(string fileName)
+        {
+            string baseDir = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
+            if (!baseDir.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                baseDir += Path.DirectorySeparatorChar;
+            string fullPath = Path.GetFullPath(Path.Combine(baseDir, fileName));
+            if (!fullPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
+                throw new ArgumentException("File name points outside the application folder.", "fileName");
+            return fullPath;
+        }
+        public static void ExecuteScriptFile()
+        {
+            if (FilesToUpdate.Contains("UpdateScript.exe"))
+            {
+                File.Move(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe.deploy"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe"));
+                Process p = new Process();
+                p.StartInfo = new ProcessStartInfo("UpdateScript.exe");
+                p.Start();
+                p.WaitForExit();
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe"));
+            }
+
+        }
+    }
+}
