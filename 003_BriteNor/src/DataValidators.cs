@@ -49,6 +49,7 @@ namespace BriteNor
                 IBAN = IBAN.Substring(4) + IBAN.Substring(0, 4);
 
                 IBAN = Regex.Replace(IBAN, "[A-Z]", new MatchEvaluator(CharacterToInteger));
+                if (Mod(IBAN) != 1) return "IBAN hatalıdır.";
             }
             catch
             {
@@ -98,13 +99,12 @@ namespace BriteNor
 
         public static bool ValidVergiTCK(String VergiTCKN)
         {
-            // Any value of 11 characters or fewer takes the ten-digit tax number route, including
-            // 11-digit ID numbers.
-            if (VergiTCKN.Length <= 11 && VergiTCKN.Length <= 11)
+            // Up to ten characters takes the tax number route, longer values the ID number route.
+            if (VergiTCKN.Length <= 10)
             {
                 return VergiNoCheckDigit(VergiTCKN).ToString() == VergiTCKN.Substring(VergiTCKN.Length - 1);
             }
-            else if (VergiTCKN.Length > 11 && VergiTCKN.Length <= 16)
+            else if (VergiTCKN.Length <= 16)
             {
                 return TCKNDogru(VergiTCKN);
             }

@@ -1,0 +1,176 @@
+namespace CalveZa
+{
+    partial class AnaForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.closeButton = new CalveZa.CloseButton();
+            this.maximizeButton = new CalveZa.MaximizeButton();
+            this.minimizeButton = new CalveZa.MinimizeButton();
+            this.lblBaslik = new System.Windows.Forms.Label();
+            this.lblKullanici = new System.Windows.Forms.Label();
+            this.MenuPanel = new System.Windows.Forms.Panel();
+            this.groupAyarlar = new System.Windows.Forms.GroupBox();
+            this.btnProgramBilgileri = new System.Windows.Forms.Button();
+            this.IcerikPanel = new System.Windows.Forms.Panel();
+            this.loginForm = new CalveZa.LoginForm();
+            this.MenuPanel.SuspendLayout();
+            this.groupAyarlar.SuspendLayout();
+            this.IcerikPanel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // closeButton
+            // 
+            this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.closeButton.Location = new System.Drawing.Point(970, 8);
+            this.closeButton.Name = "closeButton";
+            this.closeButton.Size = new System.Drawing.Size(22, 22);
+            this.closeButton.TabIndex = 0;
+            // 
+            // maximizeButton
+            // 
+            this.maximizeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.maximizeButton.Location = new System.Drawing.Point(944, 8);
+            this.maximizeButton.Name = "maximizeButton";
+            this.maximizeButton.Size = new System.Drawing.Size(22, 22);
+            this.maximizeButton.TabIndex = 1;
+            // 
+            // minimizeButton
+            // 
+            this.minimizeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.minimizeButton.Location = new System.Drawing.Point(918, 8);
+            this.minimizeButton.Name = "minimizeButton";
+            this.minimizeButton.Size = new System.Drawing.Size(22, 22);
+            this.minimizeButton.TabIndex = 2;
+            // 
+            // lblBaslik
+            // 
+            this.lblBaslik.AutoSize = true;
+            this.lblBaslik.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
+            this.lblBaslik.Location = new System.Drawing.Point(12, 8);
+            this.lblBaslik.Name = "lblBaslik";
+            this.lblBaslik.Size = new System.Drawing.Size(260, 22);
+            this.lblBaslik.TabIndex = 3;
+            this.lblBaslik.Text = "PRITANEX EFT/Havale";
+            // 
+            // lblKullanici
+            // 
+            this.lblKullanici.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblKullanici.Font = new System.Drawing.Font("Arial", 9F);
+            this.lblKullanici.Location = new System.Drawing.Point(620, 12);
+            this.lblKullanici.Name = "lblKullanici";
+            this.lblKullanici.Size = new System.Drawing.Size(290, 16);
+            this.lblKullanici.TabIndex = 4;
+            this.lblKullanici.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // MenuPanel
+            // 
+            this.MenuPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
+            this.MenuPanel.Controls.Add(this.groupAyarlar);
+            this.MenuPanel.Location = new System.Drawing.Point(8, 40);
+            this.MenuPanel.Name = "MenuPanel";
+            this.MenuPanel.Size = new System.Drawing.Size(200, 652);
+            this.MenuPanel.TabIndex = 5;
+            this.MenuPanel.Visible = false;
+            // 
+            // groupAyarlar
+            // 
+            this.groupAyarlar.Controls.Add(this.btnProgramBilgileri);
+            this.groupAyarlar.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupAyarlar.Name = "groupAyarlar";
+            this.groupAyarlar.Size = new System.Drawing.Size(200, 60);
+            this.groupAyarlar.TabIndex = 0;
+            this.groupAyarlar.TabStop = false;
+            this.groupAyarlar.Text = "Ayarlar";
+            // 
+            // btnProgramBilgileri
+            // 
+            this.btnProgramBilgileri.Image = global::CalveZa.Properties.Resources._16;
+            this.btnProgramBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 20);
+            this.btnProgramBilgileri.Name = "btnProgramBilgileri";
+            this.btnProgramBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnProgramBilgileri.TabIndex = 0;
+            this.btnProgramBilgileri.Text = "Program Bilgileri";
+            this.btnProgramBilgileri.UseVisualStyleBackColor = true;
+            this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
+            // 
+            // IcerikPanel
+            // 
+            this.IcerikPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.IcerikPanel.Controls.Add(this.loginForm);
+            this.IcerikPanel.Location = new System.Drawing.Point(216, 40);
+            this.IcerikPanel.Name = "IcerikPanel";
+            this.IcerikPanel.Size = new System.Drawing.Size(776, 652);
+            this.IcerikPanel.TabIndex = 6;
+            // 
+            // loginForm
+            // 
+            this.loginForm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.loginForm.Name = "loginForm";
+            this.loginForm.TabIndex = 0;
+            this.loginForm.LoginError += new CalveZa.LoginForm.LoginErrorHandler(this.loginForm_LoginError);
+            this.loginForm.LoginSuccess += new CalveZa.LoginForm.LoginSuccessHandler(this.loginForm_LoginSuccess);
+            // 
+            // AnaForm
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.IcerikPanel);
+            this.Controls.Add(this.MenuPanel);
+            this.Controls.Add(this.lblKullanici);
+            this.Controls.Add(this.lblBaslik);
+            this.Controls.Add(this.minimizeButton);
+            this.Controls.Add(this.maximizeButton);
+            this.Controls.Add(this.closeButton);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "AnaForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "PRITANEX EFT/Havale";
+            this.MenuPanel.ResumeLayout(false);
+            this.groupAyarlar.ResumeLayout(false);
+            this.IcerikPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private CalveZa.CloseButton closeButton;
+        private CalveZa.MaximizeButton maximizeButton;
+        private CalveZa.MinimizeButton minimizeButton;
+        private System.Windows.Forms.Label lblBaslik;
+        private System.Windows.Forms.Label lblKullanici;
+        private System.Windows.Forms.Panel MenuPanel;
+        private System.Windows.Forms.GroupBox groupAyarlar;
+        private System.Windows.Forms.Button btnProgramBilgileri;
+        private System.Windows.Forms.Panel IcerikPanel;
+        private CalveZa.LoginForm loginForm;
+    }
+}
