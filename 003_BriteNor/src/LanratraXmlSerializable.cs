@@ -300,6 +300,16 @@ namespace BriteNor
         public static String bank_url = null;
         public static String branch_url = null;
 
+        /// <summary>
+        /// The server's addresses are settings (KEY_URL_TEST, KEY_URL_UPDATE), read from the
+        /// stored Ayarlar.
+        /// </summary>
+        private static String Ayar(String AyarKod)
+        {
+            if (Data.Ayarlar == null) LanratraXmlSerializable.Load(ref Data.Ayarlar);
+            return Data.Ayarlar[AyarKod];
+        }
+
         public static bool InternetConnectionAvailable
         {
             get
@@ -307,7 +317,7 @@ namespace BriteNor
                 bool internetAvailable = false;
                 try {
                     System.Net.WebClient client = new System.Net.WebClient();
-                    System.IO.Stream str = client.OpenRead(PritanexSettings.test_url);
+                    System.IO.Stream str = client.OpenRead(Ayar(Ayarlar.KEY_URL_TEST));
                     System.IO.StreamReader reader = new System.IO.StreamReader(str);
                     if (reader != null)
                     {
@@ -331,7 +341,7 @@ namespace BriteNor
                 try
                 {
                     System.Net.WebClient client = new System.Net.WebClient();
-                    System.IO.Stream str = client.OpenRead(PritanexSettings.test_url);
+                    System.IO.Stream str = client.OpenRead(Ayar(Ayarlar.KEY_URL_TEST));
                     System.IO.StreamReader reader = new System.IO.StreamReader(str);
                     str.Close();
                 }
@@ -385,7 +395,7 @@ namespace BriteNor
             {
 
                 System.Net.WebClient client = new System.Net.WebClient();
-                System.IO.Stream str = client.OpenRead(PritanexSettings.update_url);
+                System.IO.Stream str = client.OpenRead(Ayar(Ayarlar.KEY_URL_UPDATE));
                 System.IO.StreamReader reader = new System.IO.StreamReader(str);
 
                 if (reader != null)

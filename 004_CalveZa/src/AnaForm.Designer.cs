@@ -36,6 +36,7 @@ namespace CalveZa
             this.MenuPanel = new System.Windows.Forms.Panel();
             this.groupAyarlar = new System.Windows.Forms.GroupBox();
             this.btnProgramBilgileri = new System.Windows.Forms.Button();
+            this.btnUpdatePritanex = new System.Windows.Forms.Button();
             this.IcerikPanel = new System.Windows.Forms.Panel();
             this.loginForm = new CalveZa.LoginForm();
             this.MenuPanel.SuspendLayout();
@@ -100,9 +101,10 @@ namespace CalveZa
             // groupAyarlar
             // 
             this.groupAyarlar.Controls.Add(this.btnProgramBilgileri);
+            this.groupAyarlar.Controls.Add(this.btnUpdatePritanex);
             this.groupAyarlar.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupAyarlar.Name = "groupAyarlar";
-            this.groupAyarlar.Size = new System.Drawing.Size(200, 60);
+            this.groupAyarlar.Size = new System.Drawing.Size(200, 95);
             this.groupAyarlar.TabIndex = 0;
             this.groupAyarlar.TabStop = false;
             this.groupAyarlar.Text = "Ayarlar";
@@ -111,13 +113,25 @@ namespace CalveZa
             // 
             this.btnProgramBilgileri.Image = global::CalveZa.Properties.Resources._16;
             this.btnProgramBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 20);
+            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 55);
             this.btnProgramBilgileri.Name = "btnProgramBilgileri";
             this.btnProgramBilgileri.Size = new System.Drawing.Size(184, 30);
-            this.btnProgramBilgileri.TabIndex = 0;
+            this.btnProgramBilgileri.TabIndex = 1;
             this.btnProgramBilgileri.Text = "Program Bilgileri";
             this.btnProgramBilgileri.UseVisualStyleBackColor = true;
             this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
+            // 
+            // btnUpdatePritanex
+            // 
+            this.btnUpdatePritanex.Image = global::CalveZa.Properties.Resources._28;
+            this.btnUpdatePritanex.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUpdatePritanex.Location = new System.Drawing.Point(8, 20);
+            this.btnUpdatePritanex.Name = "btnUpdatePritanex";
+            this.btnUpdatePritanex.Size = new System.Drawing.Size(184, 30);
+            this.btnUpdatePritanex.TabIndex = 0;
+            this.btnUpdatePritanex.Text = "Banka/Şube Güncelle";
+            this.btnUpdatePritanex.UseVisualStyleBackColor = true;
+            this.btnUpdatePritanex.Click += new System.EventHandler(this.btnUpdatePritanex_Click);
             // 
             // IcerikPanel
             // 
@@ -170,6 +184,7 @@ namespace CalveZa
         private System.Windows.Forms.Panel MenuPanel;
         private System.Windows.Forms.GroupBox groupAyarlar;
         private System.Windows.Forms.Button btnProgramBilgileri;
+        private System.Windows.Forms.Button btnUpdatePritanex;
         private System.Windows.Forms.Panel IcerikPanel;
         private CalveZa.LoginForm loginForm;
     }

@@ -25,6 +25,10 @@ namespace CalveZa
             lblKullanici.Text = Data.Kullanicilar.Kullanici.DisplayText;
             MenuPanel.Visible = true;
             EkranGoster(null);
+
+            // No bank and branch data yet: the update comes first.
+            if (string.IsNullOrEmpty(ProgramCache.Get("LastDataUpdate")))
+                BankaSubeGuncelle(true);
         }
 
         /// <summary>
@@ -38,6 +42,31 @@ namespace CalveZa
             if (Ekran == null) return;
             Ekran.Dock = DockStyle.Fill;
             IcerikPanel.Controls.Add(Ekran);
+        }
+
+        private void BankaSubeGuncelle(bool Force)
+        {
+            UpdatePritanexForm Guncelleme = new UpdatePritanexForm(ProgramCache.Get("LastDataUpdate"), Force);
+            Guncelleme.UpdateComplete += new UpdatePritanexForm.UpdateCompleteHandler(Guncelleme_UpdateComplete);
+            MenuPanel.Enabled = !Force;
+            EkranGoster(Guncelleme);
+        }
+
+        private void Guncelleme_UpdateComplete(object sender, UpdatePritanexForm.UpdateEventArgs e)
+        {
+            if (e.Success)
+                ProgramCache.Set("LastDataUpdate", DateTime.Today.ToString("dd'/'MM'/'yyyy"));
+            else if (e.Message != null)
+                MessageBox.Show(e.Message, "Güncelleme", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+
+            MenuPanel.Enabled = true;
+            // The screen may be still loading when it reports, so it is closed afterwards.
+            BeginInvoke(new MethodInvoker(delegate { EkranGoster(null); }));
+        }
+
+        private void btnUpdatePritanex_Click(object sender, EventArgs e)
+        {
+            BankaSubeGuncelle(false);
         }
 
         private void btnProgramBilgileri_Click(object sender, EventArgs e)
