@@ -37,10 +37,14 @@ namespace CalveZa
             this.groupAyarlar = new System.Windows.Forms.GroupBox();
             this.btnProgramBilgileri = new System.Windows.Forms.Button();
             this.btnUpdatePritanex = new System.Windows.Forms.Button();
+            this.groupFirmaIslemleri = new System.Windows.Forms.GroupBox();
+            this.btnFirmaBilgileri = new System.Windows.Forms.Button();
+            this.btnFirmaBilgileriYonetimi = new System.Windows.Forms.Button();
             this.IcerikPanel = new System.Windows.Forms.Panel();
             this.loginForm = new CalveZa.LoginForm();
             this.MenuPanel.SuspendLayout();
             this.groupAyarlar.SuspendLayout();
+            this.groupFirmaIslemleri.SuspendLayout();
             this.IcerikPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -92,6 +96,7 @@ namespace CalveZa
             // 
             this.MenuPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
             this.MenuPanel.Controls.Add(this.groupAyarlar);
+            this.MenuPanel.Controls.Add(this.groupFirmaIslemleri);
             this.MenuPanel.Location = new System.Drawing.Point(8, 40);
             this.MenuPanel.Name = "MenuPanel";
             this.MenuPanel.Size = new System.Drawing.Size(200, 652);
@@ -133,6 +138,41 @@ namespace CalveZa
             this.btnUpdatePritanex.UseVisualStyleBackColor = true;
             this.btnUpdatePritanex.Click += new System.EventHandler(this.btnUpdatePritanex_Click);
             // 
+            // groupFirmaIslemleri
+            // 
+            this.groupFirmaIslemleri.Controls.Add(this.btnFirmaBilgileri);
+            this.groupFirmaIslemleri.Controls.Add(this.btnFirmaBilgileriYonetimi);
+            this.groupFirmaIslemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupFirmaIslemleri.Name = "groupFirmaIslemleri";
+            this.groupFirmaIslemleri.Size = new System.Drawing.Size(200, 95);
+            this.groupFirmaIslemleri.TabIndex = 1;
+            this.groupFirmaIslemleri.TabStop = false;
+            this.groupFirmaIslemleri.Text = "Firma Hesapları";
+            // 
+            // btnFirmaBilgileri
+            // 
+            this.btnFirmaBilgileri.Image = global::CalveZa.Properties.Resources._43;
+            this.btnFirmaBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnFirmaBilgileri.Location = new System.Drawing.Point(8, 20);
+            this.btnFirmaBilgileri.Name = "btnFirmaBilgileri";
+            this.btnFirmaBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnFirmaBilgileri.TabIndex = 0;
+            this.btnFirmaBilgileri.Text = "Firma Bilgileri";
+            this.btnFirmaBilgileri.UseVisualStyleBackColor = true;
+            this.btnFirmaBilgileri.Click += new System.EventHandler(this.btnFirmaBilgileri_Click);
+            // 
+            // btnFirmaBilgileriYonetimi
+            // 
+            this.btnFirmaBilgileriYonetimi.Image = global::CalveZa.Properties.Resources._45;
+            this.btnFirmaBilgileriYonetimi.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnFirmaBilgileriYonetimi.Location = new System.Drawing.Point(8, 55);
+            this.btnFirmaBilgileriYonetimi.Name = "btnFirmaBilgileriYonetimi";
+            this.btnFirmaBilgileriYonetimi.Size = new System.Drawing.Size(184, 30);
+            this.btnFirmaBilgileriYonetimi.TabIndex = 1;
+            this.btnFirmaBilgileriYonetimi.Text = "Hesap Yönetimi";
+            this.btnFirmaBilgileriYonetimi.UseVisualStyleBackColor = true;
+            this.btnFirmaBilgileriYonetimi.Click += new System.EventHandler(this.btnFirmaBilgileriYonetimi_Click);
+            // 
             // IcerikPanel
             // 
             this.IcerikPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
@@ -168,6 +208,7 @@ namespace CalveZa
             this.Text = "PRITANEX EFT/Havale";
             this.MenuPanel.ResumeLayout(false);
             this.groupAyarlar.ResumeLayout(false);
+            this.groupFirmaIslemleri.ResumeLayout(false);
             this.IcerikPanel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -185,6 +226,9 @@ namespace CalveZa
         private System.Windows.Forms.GroupBox groupAyarlar;
         private System.Windows.Forms.Button btnProgramBilgileri;
         private System.Windows.Forms.Button btnUpdatePritanex;
+        private System.Windows.Forms.GroupBox groupFirmaIslemleri;
+        private System.Windows.Forms.Button btnFirmaBilgileri;
+        private System.Windows.Forms.Button btnFirmaBilgileriYonetimi;
         private System.Windows.Forms.Panel IcerikPanel;
         private CalveZa.LoginForm loginForm;
     }

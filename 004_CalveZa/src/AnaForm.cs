@@ -69,6 +69,16 @@ namespace CalveZa
             BankaSubeGuncelle(false);
         }
 
+        private void btnFirmaBilgileri_Click(object sender, EventArgs e)
+        {
+            EkranGoster(new FirmaBilgileri());
+        }
+
+        private void btnFirmaBilgileriYonetimi_Click(object sender, EventArgs e)
+        {
+            EkranGoster(new FirmaBilgileriYonetimi());
+        }
+
         private void btnProgramBilgileri_Click(object sender, EventArgs e)
         {
             using (ProgramBilgileri ProgramBilgileri = new ProgramBilgileri())
