@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -14,8 +15,12 @@ namespace Tests
     /// Base of every test: a Turkish culture as on the users' machines, an empty Veriler folder
     /// beside the assemblies and no list loaded.
     /// </summary>
-    public abstract class VeriTesti
+    public abstract class VeriTesti : IDisposable
     {
+        /// <summary>The texts of the message boxes that Yanitla answered.</summary>
+        protected readonly List<string> Mesajlar = new List<string>();
+        private System.Windows.Forms.Timer Yanitlayici;
+
         protected static readonly string Veriler = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Veriler");
 
         /// <summary>
@@ -37,6 +42,46 @@ namespace Tests
             if (Directory.Exists(Veriler)) Directory.Delete(Veriler, true);
             Directory.CreateDirectory(Veriler);
             foreach (var f in typeof(Data).GetFields()) f.SetValue(null, null);
+        }
+
+        public void Dispose()
+        {
+            if (Yanitlayici != null) Yanitlayici.Dispose();
+        }
+
+        /// <summary>
+        /// From now on answers every message box with Cevap, as a user would, noting its text.
+        /// </summary>
+        protected void Yanitla(DialogResult Cevap)
+        {
+            if (Yanitlayici != null) Yanitlayici.Dispose();
+            Yanitlayici = new System.Windows.Forms.Timer();
+            Yanitlayici.Interval = 50;
+            Yanitlayici.Tick += delegate
+            {
+                foreach (Form Pencere in Application.OpenForms)
+                    if (Pencere.GetType().Name == "MessageBoxForm" && Pencere.Visible && Pencere.DialogResult == DialogResult.None)
+                    {
+                        Mesajlar.Add((string)Pencere.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Pencere));
+                        Pencere.DialogResult = Cevap;
+                        return;
+                    }
+            };
+            Yanitlayici.Start();
+        }
+
+        /// <summary>
+        /// The main window after a login of the given user, with the bank data already updated.
+        /// </summary>
+        protected static CalveZa.AnaForm AnaPencere(string Ad, string Tip)
+        {
+            ProgramCache.Set("LastDataUpdate", "01/12/2026");
+            if (Data.Kullanicilar == null) Data.Kullanicilar = new Kullanicilar();
+            Data.Kullanicilar.Kullanici = new Kullanici(Ad, Tip, "");
+            CalveZa.AnaForm Ana = new CalveZa.AnaForm();
+            Ana.Show();
+            Cagir(Ana, "loginForm_LoginSuccess", null, null);
+            return Ana;
         }
 
         /// <summary>
