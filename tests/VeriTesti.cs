@@ -76,9 +76,8 @@ namespace Tests
         protected static CalveZa.AnaForm AnaPencere(string Ad, string Tip)
         {
             ProgramCache.Set("LastDataUpdate", "01/12/2026");
-            if (Data.Kullanicilar == null) Data.Kullanicilar = new Kullanicilar();
-            Data.Kullanicilar.Kullanici = new Kullanici(Ad, Tip, "");
             CalveZa.AnaForm Ana = new CalveZa.AnaForm();
+            Data.Kullanicilar.Kullanici = new Kullanici(Ad, Tip, "");
             Ana.Show();
             Cagir(Ana, "loginForm_LoginSuccess", null, null);
             return Ana;

@@ -35,8 +35,11 @@ namespace CalveZa
             this.lblKullanici = new System.Windows.Forms.Label();
             this.MenuPanel = new System.Windows.Forms.Panel();
             this.groupAyarlar = new System.Windows.Forms.GroupBox();
-            this.btnProgramBilgileri = new System.Windows.Forms.Button();
+            this.btnAltKullanici = new System.Windows.Forms.Button();
+            this.btnAltKullaniciDuzenle = new System.Windows.Forms.Button();
+            this.btnAyarBilgileri = new System.Windows.Forms.Button();
             this.btnUpdatePritanex = new System.Windows.Forms.Button();
+            this.btnProgramBilgileri = new System.Windows.Forms.Button();
             this.groupFirmaIslemleri = new System.Windows.Forms.GroupBox();
             this.btnFirmaBilgileri = new System.Windows.Forms.Button();
             this.btnFirmaBilgileriYonetimi = new System.Windows.Forms.Button();
@@ -105,38 +108,77 @@ namespace CalveZa
             // 
             // groupAyarlar
             // 
-            this.groupAyarlar.Controls.Add(this.btnProgramBilgileri);
+            this.groupAyarlar.Controls.Add(this.btnAltKullanici);
+            this.groupAyarlar.Controls.Add(this.btnAltKullaniciDuzenle);
+            this.groupAyarlar.Controls.Add(this.btnAyarBilgileri);
             this.groupAyarlar.Controls.Add(this.btnUpdatePritanex);
+            this.groupAyarlar.Controls.Add(this.btnProgramBilgileri);
             this.groupAyarlar.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupAyarlar.Name = "groupAyarlar";
-            this.groupAyarlar.Size = new System.Drawing.Size(200, 95);
+            this.groupAyarlar.Size = new System.Drawing.Size(200, 205);
             this.groupAyarlar.TabIndex = 0;
             this.groupAyarlar.TabStop = false;
             this.groupAyarlar.Text = "Ayarlar";
             // 
-            // btnProgramBilgileri
+            // btnAltKullanici
             // 
-            this.btnProgramBilgileri.Image = global::CalveZa.Properties.Resources._16;
-            this.btnProgramBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 55);
-            this.btnProgramBilgileri.Name = "btnProgramBilgileri";
-            this.btnProgramBilgileri.Size = new System.Drawing.Size(184, 30);
-            this.btnProgramBilgileri.TabIndex = 1;
-            this.btnProgramBilgileri.Text = "Program Bilgileri";
-            this.btnProgramBilgileri.UseVisualStyleBackColor = true;
-            this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
+            this.btnAltKullanici.Image = global::CalveZa.Properties.Resources._39;
+            this.btnAltKullanici.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAltKullanici.Location = new System.Drawing.Point(8, 20);
+            this.btnAltKullanici.Name = "btnAltKullanici";
+            this.btnAltKullanici.Size = new System.Drawing.Size(184, 30);
+            this.btnAltKullanici.TabIndex = 0;
+            this.btnAltKullanici.Text = "Yeni Alt Kullanıcı";
+            this.btnAltKullanici.UseVisualStyleBackColor = true;
+            this.btnAltKullanici.Click += new System.EventHandler(this.btnAltKullanici_Click);
+            // 
+            // btnAltKullaniciDuzenle
+            // 
+            this.btnAltKullaniciDuzenle.Image = global::CalveZa.Properties.Resources._50;
+            this.btnAltKullaniciDuzenle.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAltKullaniciDuzenle.Location = new System.Drawing.Point(8, 55);
+            this.btnAltKullaniciDuzenle.Name = "btnAltKullaniciDuzenle";
+            this.btnAltKullaniciDuzenle.Size = new System.Drawing.Size(184, 30);
+            this.btnAltKullaniciDuzenle.TabIndex = 1;
+            this.btnAltKullaniciDuzenle.Text = "Alt Kullanıcı Düzenle";
+            this.btnAltKullaniciDuzenle.UseVisualStyleBackColor = true;
+            this.btnAltKullaniciDuzenle.Click += new System.EventHandler(this.btnAltKullaniciDuzenle_Click);
+            // 
+            // btnAyarBilgileri
+            // 
+            this.btnAyarBilgileri.Image = global::CalveZa.Properties.Resources._22;
+            this.btnAyarBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAyarBilgileri.Location = new System.Drawing.Point(8, 90);
+            this.btnAyarBilgileri.Name = "btnAyarBilgileri";
+            this.btnAyarBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnAyarBilgileri.TabIndex = 2;
+            this.btnAyarBilgileri.Text = "Ayarlar";
+            this.btnAyarBilgileri.UseVisualStyleBackColor = true;
+            this.btnAyarBilgileri.Click += new System.EventHandler(this.btnAyarBilgileri_Click);
             // 
             // btnUpdatePritanex
             // 
             this.btnUpdatePritanex.Image = global::CalveZa.Properties.Resources._28;
             this.btnUpdatePritanex.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnUpdatePritanex.Location = new System.Drawing.Point(8, 20);
+            this.btnUpdatePritanex.Location = new System.Drawing.Point(8, 125);
             this.btnUpdatePritanex.Name = "btnUpdatePritanex";
             this.btnUpdatePritanex.Size = new System.Drawing.Size(184, 30);
-            this.btnUpdatePritanex.TabIndex = 0;
+            this.btnUpdatePritanex.TabIndex = 3;
             this.btnUpdatePritanex.Text = "Banka/Şube Güncelle";
             this.btnUpdatePritanex.UseVisualStyleBackColor = true;
             this.btnUpdatePritanex.Click += new System.EventHandler(this.btnUpdatePritanex_Click);
+            // 
+            // btnProgramBilgileri
+            // 
+            this.btnProgramBilgileri.Image = global::CalveZa.Properties.Resources._16;
+            this.btnProgramBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 160);
+            this.btnProgramBilgileri.Name = "btnProgramBilgileri";
+            this.btnProgramBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnProgramBilgileri.TabIndex = 4;
+            this.btnProgramBilgileri.Text = "Program Bilgileri";
+            this.btnProgramBilgileri.UseVisualStyleBackColor = true;
+            this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
             // 
             // groupFirmaIslemleri
             // 
@@ -224,8 +266,11 @@ namespace CalveZa
         private System.Windows.Forms.Label lblKullanici;
         private System.Windows.Forms.Panel MenuPanel;
         private System.Windows.Forms.GroupBox groupAyarlar;
-        private System.Windows.Forms.Button btnProgramBilgileri;
+        private System.Windows.Forms.Button btnAltKullanici;
+        private System.Windows.Forms.Button btnAltKullaniciDuzenle;
+        private System.Windows.Forms.Button btnAyarBilgileri;
         private System.Windows.Forms.Button btnUpdatePritanex;
+        private System.Windows.Forms.Button btnProgramBilgileri;
         private System.Windows.Forms.GroupBox groupFirmaIslemleri;
         private System.Windows.Forms.Button btnFirmaBilgileri;
         private System.Windows.Forms.Button btnFirmaBilgileriYonetimi;

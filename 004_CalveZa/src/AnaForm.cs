@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using BriteNor;
 
@@ -25,6 +26,12 @@ namespace CalveZa
             lblKullanici.Text = Data.Kullanicilar.Kullanici.DisplayText;
             MenuPanel.Visible = true;
             EkranGoster(null);
+
+            // Settings and sub-users are the main user's.
+            bool AnaKullanici = Data.Kullanicilar.Kullanici.Type == "Ana";
+            btnAltKullanici.Enabled = AnaKullanici;
+            btnAltKullaniciDuzenle.Enabled = AnaKullanici;
+            btnAyarBilgileri.Enabled = AnaKullanici;
 
             // No bank and branch data yet: the update comes first.
             if (string.IsNullOrEmpty(ProgramCache.Get("LastDataUpdate")))
@@ -59,9 +66,50 @@ namespace CalveZa
             else if (e.Message != null)
                 MessageBox.Show(e.Message, "Güncelleme", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
+            EkranKapat();
+        }
+
+        /// <summary>
+        /// Closes the screen that has just reported (it may be still loading or in its own click
+        /// handler, so after that has returned) and gives the menu back.
+        /// </summary>
+        private void EkranKapat()
+        {
             MenuPanel.Enabled = true;
-            // The screen may be still loading when it reports, so it is closed afterwards.
             BeginInvoke(new MethodInvoker(delegate { EkranGoster(null); }));
+        }
+
+        private void btnAltKullanici_Click(object sender, EventArgs e)
+        {
+            AltKullaniciGoster(new AltKullaniciForm());
+        }
+
+        private void btnAltKullaniciDuzenle_Click(object sender, EventArgs e)
+        {
+            LanratraXmlSerializable.Load(ref Data.Kullanicilar);
+            CommonLOV KullaniciLOV = new CommonLOV("Alt Kullanıcı Seçimi", Data.Kullanicilar._Kullanicilar,
+                new Dictionary<string, string> { { "Kullanıcı Adı", "Name" }, { "Yetki", "Type" }, { "Durum", "StatusText" } });
+            KullaniciLOV.LOVComplete += new CommonLOV.LOVCompleteHandler(KullaniciLOV_LOVComplete);
+            EkranGoster(KullaniciLOV);
+        }
+
+        private void KullaniciLOV_LOVComplete(object sender, CommonLOV.LOVEventArgs e)
+        {
+            Kullanici Kullanici = e.Selected as Kullanici;
+            BeginInvoke(new MethodInvoker(delegate { AltKullaniciGoster(Kullanici == null ? null : new AltKullaniciForm(Kullanici)); }));
+        }
+
+        private void AltKullaniciGoster(AltKullaniciForm Form)
+        {
+            if (Form != null) Form.ProcessComplete += delegate { EkranKapat(); };
+            EkranGoster(Form);
+        }
+
+        private void btnAyarBilgileri_Click(object sender, EventArgs e)
+        {
+            AyarBilgileriForm Form = new AyarBilgileriForm();
+            Form.ProcessComplete += delegate { EkranKapat(); };
+            EkranGoster(Form);
         }
 
         private void btnUpdatePritanex_Click(object sender, EventArgs e)
