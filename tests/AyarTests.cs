@@ -132,10 +132,8 @@ namespace Tests
 
             // The second one is blocked; a blank password keeps the old one.
             Bul<Button>(Ana, "btnAltKullaniciDuzenle").PerformClick();
-            CommonLOV Liste = Bul<CommonLOV>(Icerik, "CommonLOV");
-            Assert.Equal("kasiyer1", Bul<ObjectListView>(Liste, "listLOV").Items[1].Text);
-            Bul<ObjectListView>(Liste, "listLOV").Items[1].Selected = true;
-            Bul<Button>(Liste, "btnLOVSec").PerformClick();
+            Assert.Equal("kasiyer1", Bul<ObjectListView>(Icerik, "listLOV").Items[1].Text);
+            LOVSec(Icerik, 1);
             Application.DoEvents();
             Bul<ComboBox>(Icerik, "cmbAltKullaniciDurum").Text = "Blokeli";
             Assert.Null(Kaydet("kasiyer1", "", "", "Giriş"));

@@ -38,9 +38,7 @@ namespace Tests
             if (SubeSirasi >= 0)
             {
                 Bul<Button>(Form, "btnHesapSube").PerformClick();
-                CommonLOV Liste = Bul<CommonLOV>(Icerik, "CommonLOV");
-                Bul<ObjectListView>(Liste, "listLOV").Items[SubeSirasi].Selected = true;
-                Bul<Button>(Liste, "btnLOVSec").PerformClick();
+                LOVSec(Icerik, SubeSirasi);
             }
         }
 

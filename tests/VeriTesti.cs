@@ -84,6 +84,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// Picks row Satir in the list of values open in Ekran, as a user does with "Seç".
+        /// </summary>
+        protected static void LOVSec(Control Ekran, int Satir)
+        {
+            CalveZa.CommonLOV Liste = Bul<CalveZa.CommonLOV>(Ekran, "CommonLOV");
+            Bul<BrightIdeasSoftware.ObjectListView>(Liste, "listLOV").Items[Satir].Selected = true;
+            Bul<Button>(Liste, "btnLOVSec").PerformClick();
+        }
+
+        /// <summary>
         /// Finds a control of a screen by its Designer name.
         /// </summary>
         protected static T Bul<T>(Control Ekran, string Ad) where T : Control

@@ -333,9 +333,10 @@ namespace CalveZa
                     if (SubeKodu != null && SubeKodu != "")
                     {
                         // This normalises the branch code to five digits, for example " 0123 "
-                        // becomes "123" and then "00123", so it matches BankaSube keys.
+                        // becomes "123" and then "00123", and takes the bank's own four-digit
+                        // code, so both match BankaSube keys.
                         SubeKodu = SubeKodu.Trim().TrimStart(new char[] { '0' }).PadLeft(5, '0');
-                        Sube = BriteNor.Data.Subeler.BankaSube(BankaKodu, SubeKodu);
+                        Sube = BriteNor.Data.Subeler.BankaSube(Banka.BankaKod, SubeKodu);
                         if (Sube != null)
                         {
                             txtAliciFormSube.Text = string.Format("{0} - {1}", Sube.SubeKod, Sube.SubeAd);

@@ -40,6 +40,8 @@ namespace CalveZa
             this.btnAyarBilgileri = new System.Windows.Forms.Button();
             this.btnUpdatePritanex = new System.Windows.Forms.Button();
             this.btnProgramBilgileri = new System.Windows.Forms.Button();
+            this.groupEFTHavaleIslemleri = new System.Windows.Forms.GroupBox();
+            this.btnAliciBilgileri = new System.Windows.Forms.Button();
             this.groupFirmaIslemleri = new System.Windows.Forms.GroupBox();
             this.btnFirmaBilgileri = new System.Windows.Forms.Button();
             this.btnFirmaBilgileriYonetimi = new System.Windows.Forms.Button();
@@ -48,6 +50,7 @@ namespace CalveZa
             this.MenuPanel.SuspendLayout();
             this.groupAyarlar.SuspendLayout();
             this.groupFirmaIslemleri.SuspendLayout();
+            this.groupEFTHavaleIslemleri.SuspendLayout();
             this.IcerikPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -100,6 +103,7 @@ namespace CalveZa
             this.MenuPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
             this.MenuPanel.Controls.Add(this.groupAyarlar);
             this.MenuPanel.Controls.Add(this.groupFirmaIslemleri);
+            this.MenuPanel.Controls.Add(this.groupEFTHavaleIslemleri);
             this.MenuPanel.Location = new System.Drawing.Point(8, 40);
             this.MenuPanel.Name = "MenuPanel";
             this.MenuPanel.Size = new System.Drawing.Size(200, 652);
@@ -180,6 +184,28 @@ namespace CalveZa
             this.btnProgramBilgileri.UseVisualStyleBackColor = true;
             this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
             // 
+            // groupEFTHavaleIslemleri
+            // 
+            this.groupEFTHavaleIslemleri.Controls.Add(this.btnAliciBilgileri);
+            this.groupEFTHavaleIslemleri.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupEFTHavaleIslemleri.Name = "groupEFTHavaleIslemleri";
+            this.groupEFTHavaleIslemleri.Size = new System.Drawing.Size(200, 95);
+            this.groupEFTHavaleIslemleri.TabIndex = 2;
+            this.groupEFTHavaleIslemleri.TabStop = false;
+            this.groupEFTHavaleIslemleri.Text = "EFT/Havale İşlemleri";
+            // 
+            // btnAliciBilgileri
+            // 
+            this.btnAliciBilgileri.Image = global::CalveZa.Properties.Resources._10;
+            this.btnAliciBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAliciBilgileri.Location = new System.Drawing.Point(8, 55);
+            this.btnAliciBilgileri.Name = "btnAliciBilgileri";
+            this.btnAliciBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnAliciBilgileri.TabIndex = 1;
+            this.btnAliciBilgileri.Text = "Alıcı Bilgileri";
+            this.btnAliciBilgileri.UseVisualStyleBackColor = true;
+            this.btnAliciBilgileri.Click += new System.EventHandler(this.btnAliciBilgileri_Click);
+            // 
             // groupFirmaIslemleri
             // 
             this.groupFirmaIslemleri.Controls.Add(this.btnFirmaBilgileri);
@@ -251,6 +277,7 @@ namespace CalveZa
             this.MenuPanel.ResumeLayout(false);
             this.groupAyarlar.ResumeLayout(false);
             this.groupFirmaIslemleri.ResumeLayout(false);
+            this.groupEFTHavaleIslemleri.ResumeLayout(false);
             this.IcerikPanel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -271,6 +298,8 @@ namespace CalveZa
         private System.Windows.Forms.Button btnAyarBilgileri;
         private System.Windows.Forms.Button btnUpdatePritanex;
         private System.Windows.Forms.Button btnProgramBilgileri;
+        private System.Windows.Forms.GroupBox groupEFTHavaleIslemleri;
+        private System.Windows.Forms.Button btnAliciBilgileri;
         private System.Windows.Forms.GroupBox groupFirmaIslemleri;
         private System.Windows.Forms.Button btnFirmaBilgileri;
         private System.Windows.Forms.Button btnFirmaBilgileriYonetimi;

@@ -117,6 +117,11 @@ namespace CalveZa
             BankaSubeGuncelle(false);
         }
 
+        private void btnAliciBilgileri_Click(object sender, EventArgs e)
+        {
+            EkranGoster(new AliciBilgileri());
+        }
+
         private void btnFirmaBilgileri_Click(object sender, EventArgs e)
         {
             EkranGoster(new FirmaBilgileri());
