@@ -50,7 +50,13 @@ namespace Tests
         }
 
         /// <summary>
-        /// From now on answers every message box with Cevap, as a user would, noting its text.
+        /// What a user does in the program's own dialogs, by the dialog's class name.
+        /// </summary>
+        protected readonly Dictionary<string, Action<Form>> Pencereler = new Dictionary<string, Action<Form>>();
+
+        /// <summary>
+        /// From now on answers every message box with Cevap, as a user would, noting its text,
+        /// and the program's own dialogs as Pencereler says.
         /// </summary>
         protected void Yanitla(DialogResult Cevap)
         {
@@ -64,6 +70,12 @@ namespace Tests
                     {
                         Mesajlar.Add((string)Pencere.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Pencere));
                         Pencere.DialogResult = Cevap;
+                        return;
+                    }
+                    else if (Pencereler.ContainsKey(Pencere.GetType().Name) && Pencere.Visible && Pencere.Tag == null)
+                    {
+                        Pencere.Tag = "yanıtlandı";
+                        Pencereler[Pencere.GetType().Name](Pencere);
                         return;
                     }
             };

@@ -41,6 +41,7 @@ namespace CalveZa
             this.btnUpdatePritanex = new System.Windows.Forms.Button();
             this.btnProgramBilgileri = new System.Windows.Forms.Button();
             this.groupEFTHavaleIslemleri = new System.Windows.Forms.GroupBox();
+            this.btnIslemBilgileri = new System.Windows.Forms.Button();
             this.btnAliciBilgileri = new System.Windows.Forms.Button();
             this.groupFirmaIslemleri = new System.Windows.Forms.GroupBox();
             this.btnFirmaBilgileri = new System.Windows.Forms.Button();
@@ -186,6 +187,7 @@ namespace CalveZa
             // 
             // groupEFTHavaleIslemleri
             // 
+            this.groupEFTHavaleIslemleri.Controls.Add(this.btnIslemBilgileri);
             this.groupEFTHavaleIslemleri.Controls.Add(this.btnAliciBilgileri);
             this.groupEFTHavaleIslemleri.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupEFTHavaleIslemleri.Name = "groupEFTHavaleIslemleri";
@@ -193,6 +195,18 @@ namespace CalveZa
             this.groupEFTHavaleIslemleri.TabIndex = 2;
             this.groupEFTHavaleIslemleri.TabStop = false;
             this.groupEFTHavaleIslemleri.Text = "EFT/Havale İşlemleri";
+            // 
+            // btnIslemBilgileri
+            // 
+            this.btnIslemBilgileri.Image = global::CalveZa.Properties.Resources.Excel16;
+            this.btnIslemBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnIslemBilgileri.Location = new System.Drawing.Point(8, 20);
+            this.btnIslemBilgileri.Name = "btnIslemBilgileri";
+            this.btnIslemBilgileri.Size = new System.Drawing.Size(184, 30);
+            this.btnIslemBilgileri.TabIndex = 0;
+            this.btnIslemBilgileri.Text = "Ödeme İşlemleri";
+            this.btnIslemBilgileri.UseVisualStyleBackColor = true;
+            this.btnIslemBilgileri.Click += new System.EventHandler(this.btnIslemBilgileri_Click);
             // 
             // btnAliciBilgileri
             // 
@@ -299,6 +313,7 @@ namespace CalveZa
         private System.Windows.Forms.Button btnUpdatePritanex;
         private System.Windows.Forms.Button btnProgramBilgileri;
         private System.Windows.Forms.GroupBox groupEFTHavaleIslemleri;
+        private System.Windows.Forms.Button btnIslemBilgileri;
         private System.Windows.Forms.Button btnAliciBilgileri;
         private System.Windows.Forms.GroupBox groupFirmaIslemleri;
         private System.Windows.Forms.Button btnFirmaBilgileri;

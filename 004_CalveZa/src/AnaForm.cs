@@ -117,6 +117,19 @@ namespace CalveZa
             BankaSubeGuncelle(false);
         }
 
+        /// <summary>
+        /// Opens the payment orders; a payee that the payees screen put in the button's Tag gets
+        /// a new order at once.
+        /// </summary>
+        private void btnIslemBilgileri_Click(object sender, EventArgs e)
+        {
+            IslemBilgileri IslemBilgileri = new IslemBilgileri();
+            EkranGoster(IslemBilgileri);
+            MusteriHesap Alici = btnIslemBilgileri.Tag as MusteriHesap;
+            btnIslemBilgileri.Tag = null;
+            if (Alici != null) IslemBilgileri.YeniOdeme(Alici);
+        }
+
         private void btnAliciBilgileri_Click(object sender, EventArgs e)
         {
             EkranGoster(new AliciBilgileri());

@@ -7,7 +7,7 @@ using BriteNor;
 using BriteNor.connection.ftp;
 using System.Diagnostics;
 using System.IO;
-using CommonLOV;
+using static CalveZa.CommonLOV;
 using BrightIdeasSoftware;
 
 namespace CalveZa

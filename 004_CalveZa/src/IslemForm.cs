@@ -255,8 +255,10 @@ namespace CalveZa
         private void FormatTutar()
         {
             // Normalizes every '.' to ',' before parsing, so an entry typed with either separator
-            // reads the same way under a culture that uses ',' as the decimal mark.
-            txtIslemFormTutar.Text = txtIslemFormTutar.Text.Replace(".", ",");
+            // reads the same way under a culture that uses ',' as the decimal mark. Text that
+            // already has a ',' (as after an earlier pass, "1.234,50") only loses its group dots,
+            // so a second pass, as on Enter and then leaving the field, reads the same amount.
+            txtIslemFormTutar.Text = txtIslemFormTutar.Text.Contains(",") ? txtIslemFormTutar.Text.Replace(".", "") : txtIslemFormTutar.Text.Replace(".", ",");
             // Zero or an empty entry leaves the box blank. Any positive value is reparsed and
             // shown in "N" format with group separators and two decimals, for example "1234,5"
             // becomes "1.234,50" under a culture using ',' for decimals.

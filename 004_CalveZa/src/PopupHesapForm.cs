@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using BriteNor;
-using BriteNor.Data;
+using Hesap = BriteNor.Hesap;
+using static BriteNor.Data;
 
 namespace CalveZa
 {
