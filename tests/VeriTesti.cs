@@ -44,7 +44,7 @@ namespace Tests
             foreach (var f in typeof(Data).GetFields()) f.SetValue(null, null);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             if (Yanitlayici != null) Yanitlayici.Dispose();
         }

@@ -39,6 +39,7 @@ namespace CalveZa
             this.btnAltKullaniciDuzenle = new System.Windows.Forms.Button();
             this.btnAyarBilgileri = new System.Windows.Forms.Button();
             this.btnUpdatePritanex = new System.Windows.Forms.Button();
+            this.btnUpdateLanratra = new System.Windows.Forms.Button();
             this.btnProgramBilgileri = new System.Windows.Forms.Button();
             this.groupEFTHavaleIslemleri = new System.Windows.Forms.GroupBox();
             this.btnIslemBilgileri = new System.Windows.Forms.Button();
@@ -117,10 +118,11 @@ namespace CalveZa
             this.groupAyarlar.Controls.Add(this.btnAltKullaniciDuzenle);
             this.groupAyarlar.Controls.Add(this.btnAyarBilgileri);
             this.groupAyarlar.Controls.Add(this.btnUpdatePritanex);
+            this.groupAyarlar.Controls.Add(this.btnUpdateLanratra);
             this.groupAyarlar.Controls.Add(this.btnProgramBilgileri);
             this.groupAyarlar.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupAyarlar.Name = "groupAyarlar";
-            this.groupAyarlar.Size = new System.Drawing.Size(200, 205);
+            this.groupAyarlar.Size = new System.Drawing.Size(200, 240);
             this.groupAyarlar.TabIndex = 0;
             this.groupAyarlar.TabStop = false;
             this.groupAyarlar.Text = "Ayarlar";
@@ -173,14 +175,26 @@ namespace CalveZa
             this.btnUpdatePritanex.UseVisualStyleBackColor = true;
             this.btnUpdatePritanex.Click += new System.EventHandler(this.btnUpdatePritanex_Click);
             // 
+            // btnUpdateLanratra
+            // 
+            this.btnUpdateLanratra.Image = global::CalveZa.Properties.Resources._28;
+            this.btnUpdateLanratra.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnUpdateLanratra.Location = new System.Drawing.Point(8, 160);
+            this.btnUpdateLanratra.Name = "btnUpdateLanratra";
+            this.btnUpdateLanratra.Size = new System.Drawing.Size(184, 30);
+            this.btnUpdateLanratra.TabIndex = 4;
+            this.btnUpdateLanratra.Text = "Veri Güncelle";
+            this.btnUpdateLanratra.UseVisualStyleBackColor = true;
+            this.btnUpdateLanratra.Click += new System.EventHandler(this.btnUpdateLanratra_Click);
+            // 
             // btnProgramBilgileri
             // 
             this.btnProgramBilgileri.Image = global::CalveZa.Properties.Resources._16;
             this.btnProgramBilgileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 160);
+            this.btnProgramBilgileri.Location = new System.Drawing.Point(8, 195);
             this.btnProgramBilgileri.Name = "btnProgramBilgileri";
             this.btnProgramBilgileri.Size = new System.Drawing.Size(184, 30);
-            this.btnProgramBilgileri.TabIndex = 4;
+            this.btnProgramBilgileri.TabIndex = 5;
             this.btnProgramBilgileri.Text = "Program Bilgileri";
             this.btnProgramBilgileri.UseVisualStyleBackColor = true;
             this.btnProgramBilgileri.Click += new System.EventHandler(this.btnProgramBilgileri_Click);
@@ -311,6 +325,7 @@ namespace CalveZa
         private System.Windows.Forms.Button btnAltKullaniciDuzenle;
         private System.Windows.Forms.Button btnAyarBilgileri;
         private System.Windows.Forms.Button btnUpdatePritanex;
+        private System.Windows.Forms.Button btnUpdateLanratra;
         private System.Windows.Forms.Button btnProgramBilgileri;
         private System.Windows.Forms.GroupBox groupEFTHavaleIslemleri;
         private System.Windows.Forms.Button btnIslemBilgileri;

@@ -117,6 +117,16 @@ namespace CalveZa
             BankaSubeGuncelle(false);
         }
 
+        private void btnUpdateLanratra_Click(object sender, EventArgs e)
+        {
+            UpdateLanratraForm Guncelleme = new UpdateLanratraForm(ProgramCache.Get("LastDataUpdate"), false);
+            Guncelleme.UpdateComplete += delegate (object s, UpdateLanratraForm.UpdateEventArgs a)
+            {
+                Guncelleme_UpdateComplete(s, new UpdatePritanexForm.UpdateEventArgs(a.Success, null));
+            };
+            EkranGoster(Guncelleme);
+        }
+
         /// <summary>
         /// Opens the payment orders; a payee that the payees screen put in the button's Tag gets
         /// a new order at once.

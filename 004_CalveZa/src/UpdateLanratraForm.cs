@@ -277,8 +277,8 @@ namespace CalveZa
                     // with a higher GonderimNo than the service sends, the local value is kept.
                     // For example, local 12 and incoming 9 keep 12, while local 12 and incoming 15
                     // take 15.
-                    Data.Hesaplar._Hesaplar.Add(new Hesap(LDAPLIST.HesapNo, null, Data.Subeler.BankaSube("0071", LDAPLIST.SubeKodu).SubeAd
-                        , LDAPLIST.SubeKodu, LDAPLIST.HesapAdi, LDAPLIST.HesapNo, null, null, 
+                    Data.Hesaplar._Hesaplar.Add(new Hesap(LDAPLIST.HesapNo, null, null, Data.Subeler.BankaSube("0071", LDAPLIST.SubeKodu).SubeAd
+                        , LDAPLIST.SubeKodu, LDAPLIST.HesapAdi, LDAPLIST.HesapNo, null, 
                         oncekiHesaplarGonderimNolari.ContainsKey(LDAPLIST.HesapNo) && oncekiHesaplarGonderimNolari[LDAPLIST.HesapNo] > gelenGonderimNo ? oncekiHesaplarGonderimNolari[LDAPLIST.HesapNo] : gelenGonderimNo,
                         false));
                 }
