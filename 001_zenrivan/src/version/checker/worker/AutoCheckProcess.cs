@@ -12,7 +12,7 @@ using zenrivan.version.checker.util;
 
 namespace zenrivan.version.checker.worker
 {
-    public class AutoCheckProcessMS
+    public class AutoCheckProcess
     {
         public static string Status;
         public static string Manifest;
@@ -39,7 +39,7 @@ namespace zenrivan.version.checker.worker
             p.WaitForInputIdle();
         }
 
-        public static void InitManifest()
+        public static string InitManifest()
         {
             try
             {
@@ -47,6 +47,7 @@ namespace zenrivan.version.checker.worker
                 client.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 Manifest = client.DownloadString(string.Format("{0}{1}", Settings.Default.ManifestBase, Settings.Default.ManifestFile));
                 Manifest = Manifest.Substring(Manifest.IndexOf('<')); // this eliminates possible byte-order marks at the front of the file, which causes trouble remarking the XML model
+                return Manifest;
             }
             catch (WebException they)
             {
@@ -58,7 +59,11 @@ namespace zenrivan.version.checker.worker
                 throw ex;
             }
         }
-        public static void InitFileList()
+        /// <summary>
+        /// Hands the files to download on in FilesToUpdate (none when nothing is new) and tells
+        /// whether the update is forced.
+        /// </summary>
+        public static bool InitFileList(string Manifest, ref List<string> FilesToUpdate)
         {
 
             bool appChanged = false;
@@ -127,6 +132,8 @@ namespace zenrivan.version.checker.worker
                 
                 Logging.CreateErrorLogEntry(ex);
             }
+            FilesToUpdate = ClientAppList;
+            return ForcedUpdate;
         }
         public static bool CheckDownloadedFileVersions()
         {
@@ -172,7 +179,7 @@ namespace zenrivan.version.checker.worker
         {
             WebClient client = new WebClient();
             client.Proxy.Credentials = CredentialCache.DefaultCredentials;
-            client.DownloadFile(string.Format("{0}{1}", Settings.Default.ManifestBase, FileName), GetLocalPath(FileName));
+            client.DownloadFile(string.Format("{0}{1}", Settings.Default.ManifestBase, FileName), GetLocalPath(FileName + ".deploy"));
 
         }
         private static string GetLocalPath(string fileName)
@@ -185,7 +192,7 @@ namespace zenrivan.version.checker.worker
                 throw new ArgumentException("File name points outside the application folder.", "fileName");
             return fullPath;
         }
-        public static void ExecuteScriptFile()
+        public static void ExecuteScriptFile(List<string> FilesToUpdate)
         {
             if (FilesToUpdate.Contains("UpdateScript.exe"))
             {
