@@ -1,5 +1,6 @@
 // Replacement for Rebex's logging (Rebex is a paid library, listed not-to-use): FileLogWriter
-// appends each step of an FTP or SFTP session to a text file.
+// appends each step of an FTP or SFTP session to a text file; Baglanti holds what Ftp and Sftp
+// share.
 using System;
 using System.IO;
 
@@ -29,6 +30,30 @@ namespace Rebex
         {
             if (level < this.level) return;
             File.AppendAllText(filename, string.Format("{0:yyyy-MM-dd HH:mm:ss} {1} {2}{3}", DateTime.Now, level, string.Format(format, args), Environment.NewLine));
+        }
+    }
+
+    namespace Net
+    {
+        /// <summary>The server and the log of an Ftp or Sftp session.</summary>
+        public abstract class Baglanti
+        {
+            protected string host;
+            protected int port;
+
+            public FileLogWriter LogWriter { get; set; }
+
+            protected void Log(string format, params object[] args)
+            {
+                if (LogWriter != null) LogWriter.Write(LogLevel.Info, format, args);
+            }
+
+            /// <summary>Notes the server; the connection is opened together with the login.</summary>
+            public void Connect(string host, int port)
+            {
+                this.host = host;
+                this.port = port;
+            }
         }
     }
 }

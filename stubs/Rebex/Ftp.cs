@@ -26,30 +26,14 @@ namespace Rebex.Net
         public string Password { get; set; }
     }
 
-    public class Ftp
+    public class Ftp : Baglanti
     {
         private readonly FtpProxy proxy = new FtpProxy();
         private FtpClient client;
-        private string host;
-        private int port;
-
-        public FileLogWriter LogWriter { get; set; }
 
         public FtpProxy Proxy
         {
             get { return proxy; }
-        }
-
-        private void Log(string format, params object[] args)
-        {
-            if (LogWriter != null) LogWriter.Write(LogLevel.Info, format, args);
-        }
-
-        /// <summary>Notes the server; FluentFTP opens the connection together with the login.</summary>
-        public void Connect(string host, int port)
-        {
-            this.host = host;
-            this.port = port;
         }
 
         public void Login(string user, string pass)

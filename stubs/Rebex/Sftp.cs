@@ -25,30 +25,14 @@ namespace Rebex.Net
         public string Password { get; set; }
     }
 
-    public class Sftp
+    public class Sftp : Baglanti
     {
         private readonly Proxy proxy = new Proxy();
         private SftpClient client;
-        private string host;
-        private int port;
-
-        public FileLogWriter LogWriter { get; set; }
 
         public Proxy Proxy
         {
             get { return proxy; }
-        }
-
-        private void Log(string format, params object[] args)
-        {
-            if (LogWriter != null) LogWriter.Write(LogLevel.Info, format, args);
-        }
-
-        /// <summary>Notes the server; SSH.NET opens the connection together with the login.</summary>
-        public void Connect(string host, int port)
-        {
-            this.host = host;
-            this.port = port;
         }
 
         public void Login(string user, string pass)
