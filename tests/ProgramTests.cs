@@ -62,7 +62,9 @@ namespace Tests
 
                 for (int i = 0; i < 5; i++) GirisYap(Giris, "muhasebe1", "yanlis");
                 Assert.Equal(4, Hatalar.Count);
-                Assert.Equal("Blokeli", Data.Kullanicilar["muhasebe1"].StatusText);
+                Kullanicilar Kayitli = null;
+                LanratraXmlSerializable.Load(ref Kayitli);
+                Assert.Equal("Blokeli", Kayitli["muhasebe1"].StatusText);
 
                 GirisYap(Giris, "muhasebe1", "gizli123");
                 Assert.Equal(1, Basarili);

@@ -434,6 +434,8 @@ namespace CalveZa
                 else
                 {
                     Data.Kullanicilar.Kullanici.StatusText = "Blokeli";
+                    // Stored, so the block stands until the main user lifts it.
+                    LanratraXmlSerializable.Save<Kullanicilar>(ref Data.Kullanicilar);
                     LoginTry = 0;
                 }
 
