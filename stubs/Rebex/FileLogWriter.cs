@@ -35,6 +35,16 @@ namespace Rebex
 
     namespace Net
     {
+        /// <summary>The proxy of an Ftp (FtpProxyType) or Sftp (ProxyType) session.</summary>
+        public class ProxyAyari<T>
+        {
+            public T ProxyType { get; set; }
+            public string Host { get; set; }
+            public int Port { get; set; }
+            public string UserName { get; set; }
+            public string Password { get; set; }
+        }
+
         /// <summary>The server and the log of an Ftp or Sftp session.</summary>
         public abstract class Baglanti
         {

@@ -17,13 +17,8 @@ namespace Rebex.Net
         HttpConnect
     }
 
-    public class FtpProxy
+    public class FtpProxy : ProxyAyari<FtpProxyType>
     {
-        public FtpProxyType ProxyType { get; set; }
-        public string Host { get; set; }
-        public int Port { get; set; }
-        public string UserName { get; set; }
-        public string Password { get; set; }
     }
 
     public class Ftp : Baglanti

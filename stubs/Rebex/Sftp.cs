@@ -16,13 +16,8 @@ namespace Rebex.Net
         HttpConnect
     }
 
-    public class Proxy
+    public class Proxy : ProxyAyari<ProxyType>
     {
-        public ProxyType ProxyType { get; set; }
-        public string Host { get; set; }
-        public int Port { get; set; }
-        public string UserName { get; set; }
-        public string Password { get; set; }
     }
 
     public class Sftp : Baglanti
