@@ -11,14 +11,6 @@ namespace Tests
     /// </summary>
     public class GuncellemeTests : VeriTesti
     {
-        private static void SunucuAyarla(string Adres)
-        {
-            LanratraXmlSerializable.Load(ref Data.Ayarlar);
-            Data.Ayarlar.find(Ayarlar.KEY_URL_TEST).AyarValue = Adres + "/";
-            Data.Ayarlar.find(Ayarlar.KEY_URL_UPDATE).AyarValue = Adres + "/downloadlinks.csv";
-            LanratraXmlSerializable.Save(ref Data.Ayarlar);
-        }
-
         [Fact]
         public void BankaVeSubeListeleriSunucudanGuncellenir()
         {

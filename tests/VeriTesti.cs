@@ -83,6 +83,18 @@ namespace Tests
         }
 
         /// <summary>
+        /// Points the stored settings at the bank's update server (KEY_URL_TEST, KEY_URL_UPDATE).
+        /// </summary>
+        protected static void SunucuAyarla(string Adres)
+        {
+            Data.Ayarlar = null;
+            LanratraXmlSerializable.Load(ref Data.Ayarlar);
+            Data.Ayarlar.find(Ayarlar.KEY_URL_TEST).AyarValue = Adres + "/";
+            Data.Ayarlar.find(Ayarlar.KEY_URL_UPDATE).AyarValue = Adres + "/downloadlinks.csv";
+            LanratraXmlSerializable.Save(ref Data.Ayarlar);
+        }
+
+        /// <summary>
         /// The main window after a login of the given user, with the bank data already updated.
         /// </summary>
         protected static CalveZa.AnaForm AnaPencere(string Ad, string Tip)

@@ -38,14 +38,6 @@ namespace Tests
             base.Dispose();
         }
 
-        private static void SunucuAyarla(string Adres)
-        {
-            Data.Ayarlar = null;
-            LanratraXmlSerializable.Load(ref Data.Ayarlar);
-            Data.Ayarlar.find(Ayarlar.KEY_URL_TEST).AyarValue = Adres + "/";
-            LanratraXmlSerializable.Save(ref Data.Ayarlar);
-        }
-
         /// <summary>
         /// "Veri Güncelle" from the menu, as a user runs it; returns the status text.
         /// </summary>
