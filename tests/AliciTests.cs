@@ -49,6 +49,7 @@ namespace Tests
             // By IBAN only: the bank follows from it.
             Bul<Button>(Ekran, "btnAliciGiris").PerformClick();
             Bul<TextBox>(Icerik, "txtAliciFormKod").Text = "A1";
+            Assert.True(Bul<TextBox>(Icerik, "txtAliciFormTCKNo").Left > Bul<Label>(Icerik, "label11").Right);
             Bul<TextBox>(Icerik, "txtAliciFormIBAN").Text = "TR330006100519786457841326";
             Assert.Equal("Ad zorunludur.", Kaydet());
             Bul<TextBox>(Icerik, "txtAliciFormHesapAdi").Text = "BİRİNCİ ALICI";

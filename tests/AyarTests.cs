@@ -120,6 +120,9 @@ namespace Tests
                 return Form.IsDisposed ? null : Bul<Label>(Form, "lblAltKullaniciFormError").Text;
             };
 
+            Bul<Button>(Ana, "btnAltKullaniciDuzenle").PerformClick();
+            Bul<Button>(Icerik, "btnLOVIptal").PerformClick();
+            Application.DoEvents();
             Bul<Button>(Ana, "btnAltKullanici").PerformClick();
             Assert.Equal("Şifre tekrarı yanlıştır.", Kaydet("muhasebe1", "gizli123", "gizli124", "Tam"));
             Assert.Equal("Şifre en az 5 ve en fazla 25 karakterden oluşuyor olmalıdır.", Kaydet("muhasebe1", "abc", "abc", "Tam"));
@@ -143,6 +146,12 @@ namespace Tests
             Assert.Equal("Tam", Kayitli["muhasebe1"].Type);
             Assert.Equal("Blokeli", Kayitli["kasiyer1"].StatusText);
             Assert.True(Kayitli["kasiyer1"].CheckPassword("gizli456"));
+
+            // The list reloads leave the logged-in user to the main window.
+            Bul<Button>(Ana, "btnIslemBilgileri").PerformClick();
+            Assert.IsType<IslemBilgileri>(Icerik.Controls[0]);
+            Assert.Equal("PRITANEX (Ana)", Bul<Label>(Ana, "lblKullanici").Text);
+            Assert.Equal("LogPRITANEX.xml", Path.GetFileName(Logging.CurrentLogFilename));
 
             Data.Kullanicilar = null;
             AnaForm Tam = AnaPencere("muhasebe1", "Tam");

@@ -109,7 +109,9 @@ namespace Tests
 
             ProgramCache.Set("LastDataUpdate", "01/12/2026");
             SunucuAyarla("http://127.0.0.1:8099");
+            Yanitla(DialogResult.OK);
             Assert.Null(Guncelle(Ana));
+            Assert.Equal(new[] { UpdatePRITANEX.InternetConnectionMessage }, Mesajlar);
             Assert.True(Bul<Panel>(Ana, "MenuPanel").Enabled);
             Assert.Equal("01/12/2026", ProgramCache.Get("LastDataUpdate"));
         }

@@ -144,7 +144,7 @@ namespace CalveZa
             this.tableAliciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
             this.tableAliciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
             this.tableAliciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableAliciBilgisi.Controls.Add(this.txtAliciFormTCKNo, 0, 10);
+            this.tableAliciBilgisi.Controls.Add(this.txtAliciFormTCKNo, 1, 10);
             this.tableAliciBilgisi.Controls.Add(this.label11, 0, 10);
             this.tableAliciBilgisi.Controls.Add(this.labelHesapTipi, 0, 5);
             this.tableAliciBilgisi.Controls.Add(this.label9, 0, 0);

@@ -16,6 +16,12 @@ namespace CalveZa
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The user that the login handed over. The sub-user screens reload Data.Kullanicilar
+        /// from its file, which leaves its Kullanici empty, so each screen change puts it back.
+        /// </summary>
+        private Kullanici GirisKullanici;
+
         private void loginForm_LoginError(object sender, LoginForm.LoginEventArgs e)
         {
             MessageBox.Show(e.ErrorMessage, "Giriş", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -23,6 +29,7 @@ namespace CalveZa
 
         private void loginForm_LoginSuccess(object sender, LoginForm.LoginEventArgs e)
         {
+            GirisKullanici = Data.Kullanicilar.Kullanici;
             lblKullanici.Text = Data.Kullanicilar.Kullanici.DisplayText;
             MenuPanel.Visible = true;
             EkranGoster(null);
@@ -43,6 +50,7 @@ namespace CalveZa
         /// </summary>
         private void EkranGoster(Control Ekran)
         {
+            Data.Kullanicilar.Kullanici = GirisKullanici;
             while (IcerikPanel.Controls.Count > 0)
                 IcerikPanel.Controls[0].Dispose();
 
@@ -120,9 +128,12 @@ namespace CalveZa
         private void btnUpdateLanratra_Click(object sender, EventArgs e)
         {
             UpdateLanratraForm Guncelleme = new UpdateLanratraForm(ProgramCache.Get("LastDataUpdate"), false);
+            // Only the connection check in its Load reports with no sender; that failure is told
+            // the way the bank and branch update tells it.
             Guncelleme.UpdateComplete += delegate (object s, UpdateLanratraForm.UpdateEventArgs a)
             {
-                Guncelleme_UpdateComplete(s, new UpdatePritanexForm.UpdateEventArgs(a.Success, null));
+                Guncelleme_UpdateComplete(s, new UpdatePritanexForm.UpdateEventArgs(a.Success,
+                    s == null ? UpdatePRITANEX.InternetConnectionMessage : null));
             };
             EkranGoster(Guncelleme);
         }
