@@ -20,6 +20,7 @@ namespace Tests
             Data.Bankalar = new Bankalar();
             Data.Bankalar._Bankalar.Add(new Banka("0032", "PRITANEX BANKASI", true));
             Data.Bankalar._Bankalar.Add(new Banka("0061", "ÖRNEK BANKA", true));
+            Data.Bankalar._Bankalar.Add(new Banka("0099", "ŞUBESİZ BANKA", true));
             Data.Subeler = new Subeler();
             Data.Subeler._Subeler.Add(new Sube("0032", "00123", "MERKEZ ŞUBESİ", true));
             Data.Subeler._Subeler.Add(new Sube("0061", "00519", "ANKARA ŞUBESİ", true));
@@ -62,6 +63,18 @@ namespace Tests
             Bul<Button>(Ekran, "btnAliciGiris").PerformClick();
             Bul<TextBox>(Icerik, "txtAliciFormKod").Text = "A2";
             Bul<TextBox>(Icerik, "txtAliciFormHesapAdi").Text = "İKİNCİ ALICI";
+            Yanitla(DialogResult.OK);
+            Bul<Button>(Icerik, "btnAliciFormBanka").PerformClick();
+            LOVSec(Icerik, 2);
+            Assert.Equal(new[] { "Seçtiğiniz bankaya ait şube bilgisi bulunmamaktadır." }, Mesajlar);
+            Assert.Empty(Icerik.Controls.Find("CommonLOV", true));
+            Mesajlar.Clear();
+            Bul<Button>(Icerik, "btnAliciFormBanka").PerformClick();
+            LOVSec(Icerik, 0);
+            Assert.True(Bul<Button>(Icerik, "btnAliciFormSube").Enabled);
+            // A key typed in the bank box takes the bank away, and with it the branch.
+            Cagir(Bul<AliciForm>(Icerik, "AliciForm"), "txtAliciFormBanka_KeyDown", null, new KeyEventArgs(Keys.D1));
+            Assert.False(Bul<Button>(Icerik, "btnAliciFormSube").Enabled);
             Bul<Button>(Icerik, "btnAliciFormBanka").PerformClick();
             LOVSec(Icerik, 0);
             Bul<Button>(Icerik, "btnAliciFormSube").PerformClick();

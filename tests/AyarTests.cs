@@ -89,6 +89,8 @@ namespace Tests
             Bul<CheckBox>(Form, "chkProxyAcik").Checked = true;
             Bul<ComboBox>(Form, "cmbProxyTipi").Text = "HttpConnect";
             Bul<TextBox>(Form, "txtProxyServer").Text = "127.0.0.1";
+            Bul<Button>(Form, "btnAyarBilgileriFormTest").PerformClick();
+            Assert.NotEqual("FTP baglantisi basarili. Eger kaydetmediyseniz, ayarlari kaydetmeyi unutmayiniz!", Sonuc.Text);
             Bul<TextBox>(Form, "txtProxyPort").Text = "8888";
             Bul<Button>(Form, "btnAyarBilgileriFormTest").PerformClick();
             Assert.Equal("FTP baglantisi basarili. Eger kaydetmediyseniz, ayarlari kaydetmeyi unutmayiniz!", Sonuc.Text);
@@ -139,6 +141,7 @@ namespace Tests
             LOVSec(Icerik, 1);
             Application.DoEvents();
             Bul<ComboBox>(Icerik, "cmbAltKullaniciDurum").Text = "Blokeli";
+            Assert.Equal("Bu kod ile başka bir kullanıcı mevcut!", Kaydet("muhasebe1", "", "", "Giriş"));
             Assert.Null(Kaydet("kasiyer1", "", "", "Giriş"));
 
             Kullanicilar Kayitli = null;

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using BriteNor;
 using CalveZa;
@@ -38,6 +39,20 @@ namespace Tests
             Assert.Equal("ÇANKAYA ŞUBESİ", Data.Subeler.BankaSube("0046", "1").SubeAd);
             Assert.True(Data.Subeler.BankaSube("0046", "1")._Aktif);
             Assert.Equal("MERKEZ ŞUBESİ", Data.Subeler.BankaSube("0032", "123").SubeAd);
+
+            // Lists that end with a blank line.
+            UpdatePRITANEX.bank_url = Liste("bankalar.csv", "BANKKOD;BANKAADI\n0046;AKDENİZ BANKASI\n\n");
+            UpdatePRITANEX.branch_url = Liste("subeler.csv", "BANKKOD;SUBEKOD;SUBEADI\n0046;00003;BEYOĞLU ŞUBESİ\n\n");
+            Assert.Equal(UpdatePRITANEX.ACTION_COMPLETED, UpdatePRITANEX.UpdateBanks());
+            Assert.Equal(UpdatePRITANEX.ACTION_COMPLETED, UpdatePRITANEX.UpdateBranches());
+            Assert.Equal("BEYOĞLU ŞUBESİ", Data.Subeler.BankaSube("0046", "3").SubeAd);
+        }
+
+        private static string Liste(string Ad, string Icerik)
+        {
+            string Yol = Path.Combine(Veriler, Ad);
+            File.WriteAllText(Yol, Icerik, System.Text.Encoding.GetEncoding(PritanexSettings.PRITANEX_ENCODING));
+            return new Uri(Yol).AbsoluteUri;
         }
 
         [Fact]
@@ -83,6 +98,27 @@ namespace Tests
                 Assert.Equal(9, Data.Subeler._Subeler.Count);
             }
             ProgramCache.Set("LastDataUpdate", "");
+        }
+
+        [Fact]
+        public void BasarisizGuncellemeTamamlanmisSayilmaz()
+        {
+            SunucuAyarla("http://127.0.0.1:8091");
+            Data.Ayarlar.find(Ayarlar.KEY_URL_UPDATE).AyarValue = "http://127.0.0.1:8091/yok.csv";
+            LanratraXmlSerializable.Save(ref Data.Ayarlar);
+            AnaForm Ana = AnaPencere("PRITANEX", "Ana");
+            Bul<Button>(Ana, "btnUpdatePritanex").PerformClick();
+            UpdatePritanexForm Ekran = Bul<UpdatePritanexForm>(Ana, "UpdatePritanexForm");
+            Button Vazgec = Bul<Button>(Ekran, "btnUpdateDataCancel");
+            Bul<Button>(Ekran, "btnUpdateDataConfirm").PerformClick();
+            for (int i = 0; i < 200 && !Vazgec.Visible; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+
+            Assert.Contains("404", Bul<Label>(Ekran, "lblStatus").Text);
+            Assert.False(Bul<Button>(Ekran, "btnUpdateDataConfirm").Visible);
+            Vazgec.PerformClick();
+            Application.DoEvents();
+            Assert.Equal("01/12/2026", ProgramCache.Get("LastDataUpdate"));
+            Assert.Empty(Bul<Panel>(Ana, "IcerikPanel").Controls);
         }
     }
 }

@@ -44,6 +44,11 @@ namespace Tests
             {
                 foreach (string Dosya in Dosyalar) AutoCheckProcess.GetUpdateFile(Dosya);
                 Assert.StartsWith("Sürüm 1.0.1.0", File.ReadAllText(Path.Combine(Klasor, "Yenilikler.txt.deploy")));
+
+                // A file that isn't the one the manifest lists is not kept.
+                AutoCheckProcess.Manifest = System.Text.RegularExpressions.Regex.Replace(Sunucudaki, "(name=\"Yenilikler.txt\".*?<dsig:DigestValue>)[^<]*", "$1AAAA", System.Text.RegularExpressions.RegexOptions.Singleline);
+                Assert.Throws<InvalidDataException>(() => AutoCheckProcess.GetUpdateFile("Yenilikler.txt"));
+                Assert.False(File.Exists(Path.Combine(Klasor, "Yenilikler.txt.deploy")));
             }
             finally
             {

@@ -92,6 +92,7 @@ namespace Tests
             OdemeEkraniAc();
             Bul<Button>(Icerik, "btnEFTHavaleGiris").PerformClick();
             Assert.Equal("Tutar girmelisiniz.", Kaydet(0, "", Pazartesi));
+            Assert.Equal("Tutar girmelisiniz.", Kaydet(-1, "1,2,3", Pazartesi));
 
             Assert.Equal("Geçmiş tarihli işlem giremezsiniz.", Kaydet(-1, "1234.50", DateTime.Today.AddDays(-1)));
             Assert.Equal("Hafta sonu için eft/havale yapamazsınız.", Kaydet(-1, "1234.50", Pazartesi.AddDays(5)));
@@ -126,6 +127,7 @@ namespace Tests
             Assert.Equal("Talimat dosyası gönderilmiştir.", Mesajlar[3]);
             string Dosya = Data.Islemler._Islemler[0].DosyaAdi;
             Assert.Equal(Dosya, Data.Islemler._Islemler[1].DosyaAdi);
+            Assert.Null(Data.Islemler._Islemler[2].DosyaAdi);
             Assert.Equal("ANA HESAP", Data.Islemler._Islemler[1].GonderenAdi);
             string[] Satirlar = File.ReadAllLines("/home/sftpkullanici/" + Dosya);
             Assert.Equal(4, Satirlar.Length);
@@ -146,6 +148,17 @@ namespace Tests
             Assert.Equal(2, Liste.Items.Count);
             Bul<ComboBox>(Icerik, "cmbEftHavaleGonderenHesap").SelectedItem = "1111111";
             Assert.Empty(Liste.Items);
+
+            // All rows ticked at once, one of them taken out again, the other two copied.
+            Bul<ComboBox>(Icerik, "cmbEftHavaleGonderenHesap").SelectedItem = "Tüm Hesaplar";
+            Bul<CheckBox>(Icerik, "checkHepsiniSec").Checked = true;
+            Assert.Equal(3, Liste.SelectedObjects.Count);
+            Liste.Items[2].Selected = false;
+            Assert.Equal(2, Liste.SelectedObjects.Count);
+            Yanitla(DialogResult.Yes);
+            Bul<Button>(Icerik, "btnEFTHavaleKopyala").PerformClick();
+            Assert.Equal(5, Data.Islemler._Islemler.Count);
+            Assert.NotEqual(Data.Islemler._Islemler[3].Id, Data.Islemler._Islemler[4].Id);
         }
 
         [Fact]

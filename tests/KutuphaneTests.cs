@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using BriteNor;
 using Xunit;
 
@@ -54,6 +55,17 @@ namespace Tests
             Assert.Equal("OK", DataValidators.ValidIBAN(new Banka("0071", "LANRATRA", true), new Sube("0071", "01234", "MERKEZ", true), "12345   6789012", Iban));
             IBAN.LanratraConvertIBANtoHesapNo(Iban, out BankaKod, out SubeKod, out HesapNo);
             Assert.Equal(new[] { "0071", "1234", "12345   6789012" }, new[] { BankaKod, SubeKod, HesapNo });
+            IBAN.LanratraConvertHesapNoToIBAN("0071", "01234", "00012   3456789", out Iban);
+            IBAN.LanratraConvertIBANtoHesapNo(Iban, out BankaKod, out SubeKod, out HesapNo);
+            Assert.Equal("00012   3456789", HesapNo);
+
+            // An account with neither a bank nor an IBAN gives nothing to build.
+            BankaKod = SubeKod = Iban = null;
+            HesapNo = "4567890";
+            IBAN.AutoCompleteIBANHesapNo(ref BankaKod, ref SubeKod, ref HesapNo, ref Iban);
+            HesapNo = "12345   6789012";
+            IBAN.LanratraAutoCompleteIBANHesapNo(ref BankaKod, ref SubeKod, ref HesapNo, ref Iban);
+            Assert.Null(Iban);
         }
 
         [Fact]
@@ -143,6 +155,12 @@ namespace Tests
             string Log = File.ReadAllText(Path.Combine(Veriler, "Logmuhasebe1.xml"));
             Assert.Contains("deneme hatası", Log);
             Assert.Contains("muhasebe1(Tam)", Log);
+            // Before the login has chosen a user the entry goes to the common log.
+            Yanitla(DialogResult.OK);
+            Data.Kullanicilar.Kullanici = null;
+            Logging.CreateLogEntry("giriş öncesi", "Info");
+            Assert.Empty(Mesajlar);
+            Assert.Contains("giriş öncesi", File.ReadAllText(Path.Combine(Veriler, "Log.xml")));
 
             string Eski = ProgramCache.Get("LastDataUpdate");
             ProgramCache.Set("DenemeAnahtari", "14/12/2026");

@@ -61,14 +61,15 @@ namespace Tests
                 Assert.Equal(1, Basarili);
 
                 for (int i = 0; i < 5; i++) GirisYap(Giris, "muhasebe1", "yanlis");
-                Assert.Equal(4, Hatalar.Count);
+                Assert.Equal(5, Hatalar.Count);
+                Assert.StartsWith("Kullanıcı blokelenmiştir.", Hatalar[4]);
                 Kullanicilar Kayitli = null;
                 LanratraXmlSerializable.Load(ref Kayitli);
                 Assert.Equal("Blokeli", Kayitli["muhasebe1"].StatusText);
 
                 GirisYap(Giris, "muhasebe1", "gizli123");
                 Assert.Equal(1, Basarili);
-                Assert.StartsWith("Kullanıcı blokelenmiştir.", Hatalar[4]);
+                Assert.StartsWith("Kullanıcı blokelenmiştir.", Hatalar[5]);
             }
         }
 

@@ -34,12 +34,14 @@ namespace Tests
         public void TalimatDosyasiSatirDuzeniyleYazilir()
         {
             string Dosya;
+            Data.MusteriHesaplar["2"].HesapTipi = "TL";
             string[] Satirlar = Talimat.CreatePaymentFile(Gonderen, Islemler, out Dosya).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
 
             Assert.Equal(4, Satirlar.Length);
             Assert.Equal("H6" + DateTime.Now.ToString("yyyyMMdd") + "0032" + "00123" + "12345678" + "07654321" + DateTime.Now.ToString("yyyyMMdd"), Satirlar[0].TrimEnd());
             Assert.Equal("D" + "0032" + "00123" + "4567890".PadLeft(19, '0') + "TRY" + "1234.50".PadLeft(20, '0') + "KIRA", Satirlar[1].Substring(0, 56));
             Assert.Equal("TR280003200012300004567890", Satirlar[1].Substring(56 + 56 + 20 + 50 + 50 + 10 + 10 + 30 + 150, 26));
+            Assert.Equal("TL " + "10".PadLeft(20, '0'), Satirlar[2].Substring(29, 23));
             Assert.Equal("T" + "2".PadLeft(12, '0') + "1244.50".PadLeft(20, '0'), Satirlar[3]);
 
             Assert.StartsWith("OD", Dosya);
@@ -69,6 +71,10 @@ namespace Tests
         public void LanratraDosyasiSifreliYazilirVeSonucuIslenir()
         {
             string Dosya;
+            // A machine whose culture writes "1,234.50", and a description over 50 characters.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            Islemler[0].Miktar = 1234.50M;
+            Islemler[0].Aciklama = "KIRA".PadRight(60, 'X');
             string Icerik = TalimatLanratra.CreatePaymentFile(Gonderen, Islemler, out Dosya);
             Assert.Equal(Icerik, File.ReadAllText(Path.Combine(Veriler, "OlusanDosyalar", Dosya)));
             Assert.StartsWith("VADESIZ-7654321-" + DateTime.Today.ToString("ddMMyyyy") + "-", Dosya);
@@ -76,7 +82,7 @@ namespace Tests
             string[] Satirlar = Encryption.Decrypt(Icerik.Split('\n')[1]).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(4, Satirlar.Length);
             Assert.Equal("00000" + "00123" + "7654321".PadRight(15) + "7654321".PadRight(15) + "VADESIZ".PadRight(25) + "".PadRight(10) + "00005", Satirlar[0].Substring(0, 80));
-            Assert.Equal("H00001" + DateTime.Today.ToString("ddMMyyyy") + "1234.50".PadLeft(18, '0') + "KIRA".PadRight(50) + "123" + "4567890".PadRight(15), Satirlar[1].Substring(0, 100));
+            Assert.Equal("H00001" + DateTime.Today.ToString("ddMMyyyy") + "1234.50".PadLeft(18, '0') + "KIRA".PadRight(50, 'X') + "123" + "4567890".PadRight(15), Satirlar[1].Substring(0, 100));
             Assert.EndsWith("01", Satirlar[1]);
             Assert.Equal("E00002" + DateTime.Today.ToString("ddMMyyyy") + "10.00".PadLeft(18, '0') + "FATURA".PadRight(50) + "0071" + "01234" + "12345   6789012".PadRight(19) + "ALICI IKI", Satirlar[2].Substring(0, 119));
             Assert.Equal("99999" + "0002" + "00004" + "1244.50".PadLeft(18, '0'), Satirlar[3].TrimEnd());

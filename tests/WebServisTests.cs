@@ -49,9 +49,9 @@ namespace Tests
             if (Icerik.Controls.Count == 0) return null;
             Bul<Button>(Icerik, "btnUpdateDataConfirm").PerformClick();
             Button Kontrol = Bul<Button>(Icerik, "btnUpdateDataControl");
-            for (int i = 0; i < 200 && Kontrol.Text != "Tamam"; i++) { Application.DoEvents(); Thread.Sleep(50); }
+            for (int i = 0; i < 200 && Kontrol.Text != "Tamam" && Kontrol.Visible; i++) { Application.DoEvents(); Thread.Sleep(50); }
             string Durum = Bul<Label>(Icerik, "lblStatus").Text;
-            Kontrol.PerformClick();
+            (Kontrol.Visible ? Kontrol : Bul<Button>(Icerik, "btnUpdateDataCancel")).PerformClick();
             Application.DoEvents();
             return Durum;
         }
@@ -113,6 +113,12 @@ namespace Tests
             Assert.Null(Guncelle(Ana));
             Assert.Equal(new[] { UpdatePRITANEX.InternetConnectionMessage }, Mesajlar);
             Assert.True(Bul<Panel>(Ana, "MenuPanel").Enabled);
+            Assert.Equal("01/12/2026", ProgramCache.Get("LastDataUpdate"));
+
+            // The service itself gone after the connection check: not a completed update.
+            SunucuAyarla("http://127.0.0.1:8091");
+            Global.oehWebService.Url = "http://127.0.0.1:8099/oehService.asmx";
+            Assert.DoesNotContain("Güncelleme tamamlandı.", Guncelle(Ana));
             Assert.Equal("01/12/2026", ProgramCache.Get("LastDataUpdate"));
         }
     }

@@ -14,14 +14,14 @@ namespace BriteNor
             byte[] bytIn = System.Text.Encoding.UTF8.GetBytes(rawstr);
 
             //Declare a Des object
-            DESCryptoServiceProvider descsp = new DESCryptoServiceProvider();
-
+            using (DESCryptoServiceProvider descsp = new DESCryptoServiceProvider())
             //Set a encryptor accroding to provided Symmetric key and Initialzie Verctor
-            ICryptoTransform encrptor = descsp.CreateEncryptor(Key, IV);
+            using (ICryptoTransform encrptor = descsp.CreateEncryptor(Key, IV))
+            {
+                byte[] encrypted = encrptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
 
-            byte[] encrypted = encrptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
-
-            return Convert.ToBase64String(encrypted);
+                return Convert.ToBase64String(encrypted);
+            }
         }
 
         public static string Decrypt(string encodedstr)
@@ -32,14 +32,14 @@ namespace BriteNor
             byte[] bytIn = Convert.FromBase64String(encodedstr);
 
             //Declare a Des object
-            DESCryptoServiceProvider descsp = new DESCryptoServiceProvider();
-
+            using (DESCryptoServiceProvider descsp = new DESCryptoServiceProvider())
             //Set a Decryptor accroding to provided Symmetric key and Initialzie Verctor
-            ICryptoTransform decryptor = descsp.CreateDecryptor(Key, IV);
+            using (ICryptoTransform decryptor = descsp.CreateDecryptor(Key, IV))
+            {
+                byte[] decrypted = decryptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
 
-            byte[] decrypted = decryptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
-
-            return System.Text.Encoding.UTF8.GetString(decrypted);
+                return System.Text.Encoding.UTF8.GetString(decrypted);
+            }
         }
 
         public static string Hash(string input)

@@ -383,8 +383,7 @@ namespace BriteNor
         {
             try
             {
-                System.IO.Stream excelResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(ResourceLocation);
-
+                using (System.IO.Stream excelResourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(ResourceLocation))
                 using (FileStream fs = new FileStream(Filename, FileMode.Create))
                 {
                     byte[] bytes = new byte[32768];

@@ -75,7 +75,7 @@ namespace BriteNor
 
             // With neither a usable account nor a valid-length IBAN there is nothing to derive.
             if (HesapNoBos && IBANBos) return;
-            if (BankaKod.PadLeft(4, '0') == PritanexSettings.BANK_CODE)
+            if (BankaKod != null && BankaKod.PadLeft(4, '0') == PritanexSettings.BANK_CODE)
             {
                 // When the IBAN is valid it wins and overwrites all three parts; the account parts
                 // build an IBAN only when the IBAN is missing.
@@ -94,10 +94,9 @@ namespace BriteNor
             if (BankaKod == "0071")
             {
                 SubeKod = IBAN.Substring(10, 4);
-                HesapNo = IBAN.Substring(14, 12).TrimStart('0');
-                // The account is shown as its first five digits, three spaces, then the rest.
-                // After the zeros are trimmed it must have at least 5 characters, or Substring
-                // throws.
+                HesapNo = IBAN.Substring(14, 12);
+                // The account is shown as its first five digits, three spaces, then the other
+                // seven, leading zeros kept, so that it turns back into the same IBAN.
                 HesapNo = String.Format("{0}   {1}",HesapNo.Substring(0,5),HesapNo.Substring(5));
             }
         }
@@ -145,7 +144,7 @@ namespace BriteNor
             if (BankaKodBos && !IBANBos) BankaKod = IBAN.Substring(4, 5).Substring(1);
 
             if (HesapNoBos && IBANBos) return;
-            if (BankaKod.PadLeft(4, '0') == "0071")
+            if (BankaKod != null && BankaKod.PadLeft(4, '0') == "0071")
             {
                 if (!IBANBos) LanratraConvertIBANtoHesapNo(IBAN, out BankaKod, out SubeKod, out HesapNo);
                 else if (!SubeKodBos && !HesapNoBos) LanratraConvertHesapNoToIBAN(BankaKod, SubeKod, HesapNo, out IBAN);

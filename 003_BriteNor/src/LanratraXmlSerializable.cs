@@ -463,7 +463,7 @@ namespace BriteNor
                     {
                         line = reader.ReadLine();
 
-                        if (line != null && line.Split(';').Length > 0 && !(line.StartsWith("BANKKOD;"))) //First line is header, should be ignored
+                        if (line != null && line.Split(';').Length > 1 && !(line.StartsWith("BANKKOD;"))) //First line is header, should be ignored
                         {
                             BankaKodu = line.Split(';')[0].Trim();
                             BankaAd = line.Split(';')[1].Trim();
@@ -532,7 +532,7 @@ namespace BriteNor
                     {
                         line = reader.ReadLine();
 
-                        if (line != null && line.Split(';').Length > 0 && !(line.StartsWith("BANKKOD;"))) //First line is header, should be ignored
+                        if (line != null && line.Split(';').Length > 2 && !(line.StartsWith("BANKKOD;"))) //First line is header, should be ignored
                         {
                             BankaKodu = line.Split(';')[0].Trim();
                             SubeKodu = line.Split(';')[1].Trim();

@@ -32,7 +32,7 @@ namespace BriteNor
 
                 logs.LogEntries.Add(new LogEntry(
                     Data.Kullanicilar == null ? null : Data.Kullanicilar.MusteriNo,
-                    Data.Kullanicilar == null ? null : string.Format("{0}({1})", Data.Kullanicilar.Kullanici.Name, Data.Kullanicilar.Kullanici.Type),
+                    Data.Kullanicilar == null || Data.Kullanicilar.Kullanici == null ? null : string.Format("{0}({1})", Data.Kullanicilar.Kullanici.Name, Data.Kullanicilar.Kullanici.Type),
                     DateTime.Now, Message, Type));
 
                 if (logs.LogEntries.Count > 1000)

@@ -38,6 +38,8 @@ namespace BriteNor
             // The account name is truncated to 50 characters because it becomes part of the file
             // name.
             string strGonderenHesapAdi = (GonderenHesap.HesapAdi.Length > 50) ? GonderenHesap.HesapAdi.Substring(0, 50).Trim() : GonderenHesap.HesapAdi.Trim();
+            // Characters that a file name can't hold, path separators among them, become "_".
+            strGonderenHesapAdi = System.Text.RegularExpressions.Regex.Replace(strGonderenHesapAdi, @"[\\/:*?""<>|]", "_");
 
             // An example result is "NAME-12345-05032024-143005.txt". A second file in the same
             // second for the same account would overwrite it.
@@ -92,12 +94,11 @@ namespace BriteNor
             String h_01 = Islem.Type.PadRight(1, ' ');                                        // Transaction Type   -   USER INPUT TO BE VALIDATED
             SiraNo = SiraNo.PadLeft(5, '0');
             String h_02 = Islem.Tarih.ToString("ddMMyyyy");                                      // Islem Tarihi       -   USER INPUT TO BE VALIDATED
-            // N format with a comma-decimal culture turns 1.234,50 into 1234.50, then pads to 18
-            // characters. This assumes "." is the group separator.
-            String h_03 = Islem.Miktar.ToString("N").Replace(".", "").Replace(',', '.').PadLeft(18, '0');   // Islem Tutar      -   USER INPUT TO BE VALIDATED
-            // Padded but not truncated, so a description over 50 characters shifts every later
-            // field.
-            string h_04 = (Islem.Aciklama == null ? "" : Islem.Aciklama).PadRight(50, ' ');                // Islem Aciklama   -   USER INPUT TO BE VALIDATED
+            // Two decimals after a ".", whatever the machine's culture: 1234.5 becomes 1234.50,
+            // then pads to 18 characters.
+            String h_03 = Islem.Miktar.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(18, '0');   // Islem Tutar      -   USER INPUT TO BE VALIDATED
+            // Padded and cut to 50 characters, so a longer description shifts no later field.
+            string h_04 = (Islem.Aciklama == null ? "" : Islem.Aciklama).PadRight(50, ' ').Substring(0, 50);                // Islem Aciklama   -   USER INPUT TO BE VALIDATED
             String h_05 = (Islem.AliciHesap.SubeKodu == null ? "".PadLeft(3, ' ') : Islem.AliciHesap.SubeKodu); // Gonderilen Hesap Sube Kod   -   USER INPUT TO BE VALIDATED
             if (h_05.Length > 3)
                 h_05 = h_05.Substring(h_05.Length - 3, 3).ToString();
@@ -121,8 +122,8 @@ namespace BriteNor
             String h_01 = Islem.Type.PadRight(1, ' ');                                        // Transaction Type   -   USER INPUT TO BE VALIDATED
             SiraNo = SiraNo.PadLeft(5, '0');
             String h_02 = Islem.Tarih.ToString("ddMMyyyy");                                      // Islem Tarihi       -   USER INPUT TO BE VALIDATED
-            String h_03 = Islem.Miktar.ToString("N").Replace(".", "").Replace(',', '.').PadLeft(18, '0');   // Islem Tutar      -   USER INPUT TO BE VALIDATED
-            string h_04 = (Islem.Aciklama == null ? "" : Islem.Aciklama).PadRight(50, ' ');                // Islem Aciklama   -   USER INPUT TO BE VALIDATED
+            String h_03 = Islem.Miktar.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(18, '0');   // Islem Tutar      -   USER INPUT TO BE VALIDATED
+            string h_04 = (Islem.Aciklama == null ? "" : Islem.Aciklama).PadRight(50, ' ').Substring(0, 50);                // Islem Aciklama   -   USER INPUT TO BE VALIDATED
             // BankaKodu and SubeKodu are used without null checks here, so a missing value throws.
             String h_05 = Islem.AliciHesap.BankaKodu.PadLeft(4, '0');                                     // Alici Banka Kodu    PRE-EXISTING DATA TO BE VALIDATED
             String h_06 = Islem.AliciHesap.SubeKodu.PadLeft(5, '0');                                      // Alici Sube Kodu     PRE-EXISTING DATA TO BE VALIDATED
@@ -182,7 +183,7 @@ namespace BriteNor
             String f_03 = ToplamKayit.PadLeft(5, Convert.ToChar("0"));                        // Total Entries
             // Uses the same amount format as the body lines, so the total must be formatted the
             // same way.
-            String f_04 = ToplamTutar.ToString("N").Replace(".", "").Replace(',', '.').PadLeft(18, '0');         // Total Amount       -   $$.cc representation for total amount of all transactions
+            String f_04 = ToplamTutar.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).PadLeft(18, '0');         // Total Amount       -   $$.cc representation for total amount of all transactions
             String f_05 = String.Empty;                                                     // Filler field       -   Empty space as padding
             f_05 = f_05.PadRight(214, Convert.ToChar(" "));
 
@@ -197,7 +198,7 @@ namespace BriteNor
         {
             LanratraXmlSerializable.Load(ref BriteNor.Data.Islemler);
 
-            String[] Lines = (Contents).Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            String[] Lines = (Contents).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
             // Fewer than two lines cannot hold the marker and payload, or a header and footer, so
             // nothing is processed.
@@ -208,7 +209,7 @@ namespace BriteNor
                 // Only the second line is decrypted. The encrypted writer produces a single
                 // payload line.
                 string strContents = Encryption.Decrypt(Lines[1]);
-                Lines = strContents.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                Lines = strContents.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             }
 
             // Result files carry an "akibet_" prefix. Removing it recovers the name stored in

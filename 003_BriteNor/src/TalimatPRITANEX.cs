@@ -98,8 +98,7 @@ namespace BriteNor
             String BankCode = DataTextUtil.TruncateLeft(Islem.AliciHesap.BankaKodu, 4).PadLeft(4, Convert.ToChar("0"));
             String Branchcode = DataTextUtil.TruncateLeft(Islem.AliciHesap.SubeKodu, 5).PadLeft(5, Convert.ToChar("0"));
             String AccountCode = DataTextUtil.TruncateLeft(Islem.AliciHesap.HesapNo, 19).PadLeft(19, Convert.ToChar("0"));
-            // The currency is appended unpadded, so its length shifts every field after it.
-            String Currency = Islem.AliciHesap.ParaBirimi;
+            String Currency = DataTextUtil.TruncateRight(Islem.AliciHesap.ParaBirimi, 3).PadRight(3, Convert.ToChar(" "));
             String Amount = DataNumberUtil.Dec2Str(Islem.Miktar).PadLeft(20, Convert.ToChar("0"));
             String Description = DataTextUtil.TruncateRight(Islem.Aciklama, 60).PadRight(60, Convert.ToChar(" "));
             String CheckNo = "".PadRight(20, Convert.ToChar(" "));
@@ -177,9 +176,9 @@ namespace BriteNor
         {
             LanratraXmlSerializable.Load<Islemler>(ref Data.Islemler);
 
-            // Empty entries are removed, so blank lines and a trailing newline do not count as
-            // records.
-            string[] LinesRaw = Contents.Split(new Char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            // Empty entries are removed, so blank lines, line ends of either kind and a trailing
+            // newline do not count as records.
+            string[] LinesRaw = Contents.Split(new Char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             if (LinesRaw.Length < 2) return 0;
 
             // A first line of exactly "encrypted" means the second line holds the whole encrypted
@@ -187,7 +186,7 @@ namespace BriteNor
             if (LinesRaw[0].Trim() == "encrypted")
             {
                 String decrypted = Encryption.Decrypt(LinesRaw[1]);
-                LinesRaw = decrypted.Split(new Char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                LinesRaw = decrypted.Split(new Char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             }
 
             // The stored file names carry no "akibet_" prefix, so it is stripped here or no

@@ -160,6 +160,7 @@ namespace CalveZa
         private void BankaLOV_LOVComplete(object sender, CommonLOV.LOVEventArgs e)
         {
             this.Visible = true;
+            this.Parent.Controls.Remove(BankaLOV);
             if (e.Selected != null)
             {
                 // A bank without any branch records cannot be selected.
@@ -170,7 +171,6 @@ namespace CalveZa
                 }
                 NewBankSelected(e.Selected as BriteNor.Banka);
             }
-            this.Parent.Controls.Remove(BankaLOV);
         }
 
         private void txtAliciFormBanka_KeyDown(object sender, KeyEventArgs e)
@@ -185,7 +185,12 @@ namespace CalveZa
                 if (b != null) NewBankSelected(b);
             }
             else
+            {
+                // Without a bank no branch can be picked or typed until one is chosen again.
                 Banka = null;
+                btnAliciFormSube.Enabled = false;
+                txtAliciFormSube.Enabled = false;
+            }
         }
 
         private void txtAliciFormBanka_Enter(object sender, EventArgs e)
@@ -198,7 +203,7 @@ namespace CalveZa
             if (SubeLOV != null) SubeLOV.Dispose();
             BriteNor.LanratraXmlSerializable.Load<BriteNor.Subeler>(ref BriteNor.Data.Subeler);
             // Only active branches of the selected bank are listed. The button is enabled only
-            // after a bank is chosen, so Banka is set here.
+            // while a bank is chosen, so Banka is set here.
             SubeLOV = new CommonLOV("Şube Seçimi", BriteNor.Data.Subeler.BankaAktifSubeler(Banka.BankaKod),
                 new System.Collections.Generic.Dictionary<string, string> { { "Şube Kodu", "SubeKod" }, { "Şube Adı", "SubeAd" } });
             SubeLOV.Dock = DockStyle.Fill;
@@ -268,9 +273,8 @@ namespace CalveZa
 
         private void txtAliciFormVergiNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // This strips non-digits from the text already present. The key being pressed is not
-            // yet part of Text.
-            txtAliciFormVergiNo.Text = System.Text.RegularExpressions.Regex.Replace(txtAliciFormVergiNo.Text, "[^0-9]+", "");
+            // Only digits (and editing keys such as Backspace) reach the box.
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
         }
 
         private void txtAliciFormVergiDaire_Enter(object sender, EventArgs e)

@@ -143,8 +143,8 @@ namespace CalveZa
         {
             lblAltKullaniciFormError.Text = "";
 
-            // Duplicate-name check runs only when creating; when editing, the name can be changed
-            // to one another user already has without being caught here.
+            // Duplicate-name check: a new user against the stored list, an edited one against the
+            // other users of the list it belongs to.
             if (Kullanici == null)
             {
                 LanratraXmlSerializable.Load<Kullanicilar>(ref Data.Kullanicilar);
@@ -156,6 +156,11 @@ namespace CalveZa
                     lblAltKullaniciFormError.Text = "Bu kod ile başka bir kullanıcı mevcut!";
                     return null;
                 }
+            }
+            else if (Data.Kullanicilar[txtAltKullaniciAdi.Text.Trim()] != null && Data.Kullanicilar[txtAltKullaniciAdi.Text.Trim()] != Kullanici)
+            {
+                lblAltKullaniciFormError.Text = "Bu kod ile başka bir kullanıcı mevcut!";
+                return null;
             }
 
             // A blank or all-space password is an error only for a new user. When editing, blank

@@ -161,7 +161,7 @@ namespace CalveZa
 						ftp.proxyEnabled	= true;
 						ftp.proxyType		= this.cmbProxyTipi.Text;
 						ftp.proxyHost		= this.txtProxyServer.Text;
-						ftp.proxyPort		= int.Parse(this.txtProxyPort.Text);
+						ftp.proxyPort		= TryIntegerParse(this.txtProxyPort.Text);
 						ftp.proxyUser		= this.txtProxyUser.Text;
 						ftp.proxyPass		= this.txtProxyPass.Text;
 					}

@@ -62,7 +62,8 @@ namespace CalveZa
 
             // Background
             Rectangle rect = new Rectangle(0, 0, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1);
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(Opacity, Color.White)), rect);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(Opacity, Color.White)))
+                e.Graphics.FillRectangle(brush, rect);
 
             if (!this.DesignMode)
             {
@@ -73,7 +74,9 @@ namespace CalveZa
                     e.Graphics.DrawImage(Background, 1, 1);
             }
 
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(Opacity, IsMouseOver ? Color.White : Color.FromArgb(180, 180, 180))), IsMouseOver ? 3 : 1), rect);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(Opacity, IsMouseOver ? Color.White : Color.FromArgb(180, 180, 180))))
+            using (Pen pen = new Pen(brush, IsMouseOver ? 3 : 1))
+                e.Graphics.DrawRectangle(pen, rect);
         }
 
         bool IsMouseDown = false;

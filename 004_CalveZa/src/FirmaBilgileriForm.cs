@@ -85,6 +85,8 @@ namespace CalveZa
             cmbHesapTipi.Text = Hesap.HesapTipi;
             // Stored flag "1" maps to "Evet"; any other value shows as "Hayir".
             cmbHesapDurum.Text = Hesap.Aktif == "1" ? "Evet" : "Hayir";
+            // Filling the boxes raised TextChanged; nothing is changed yet.
+            DataChanged = false;
         }
 
         protected override void Dispose(bool disposing)
@@ -607,11 +609,8 @@ namespace CalveZa
 
         private bool IsNumeric(String value)
         {
-            int test;
-            // int.TryParse accepts a leading sign and surrounding spaces and rejects values above
-            // 2147483647. Any 9-digit account number fits, but a longer customer number (the box
-            // allows 25 characters) fails as not numeric.
-            return int.TryParse(value, out test);
+            // Digits only, of any length (the customer number box allows 25 characters).
+            return System.Text.RegularExpressions.Regex.IsMatch(value, "^[0-9]+$");
         }
 
         private int TryIntegerParse(String value)

@@ -213,13 +213,13 @@ namespace CalveZa
     // 
     this.colFirmaMusteriNo.AspectName = "MusteriKodu";
     this.colFirmaMusteriNo.Text = "Musteri No";
-    this.colFirmaHesapNo.Width = 150;
+    this.colFirmaMusteriNo.Width = 150;
     // 
     // colFirmaHesapTipi
     // 
     this.colFirmaHesapTipi.AspectName = "HesapTipi";
     this.colFirmaHesapTipi.Text = "Hesap Tipi";
-    this.colFirmaDurum.Width = 80;
+    this.colFirmaHesapTipi.Width = 80;
     // 
     // FirmaBilgileriYonetimi
     // 

@@ -263,22 +263,22 @@ namespace CalveZa
                         (Data.Ayarlar[Ayarlar.KEY_FTP_PSWD] != null && !Data.Ayarlar[Ayarlar.KEY_FTP_PSWD].Equals("")))
                     {
                         FtpUtil fileTransferProtocol = null;
-                        // Only the two known type values pick an uploader. Any other value leaves
-                        // it null.
-                        if (Data.Ayarlar[Ayarlar.KEY_FTP_TYPE].Equals(Ayarlar.VAL_FTP_TYPE_FTP))
+                        // Only the two known type values pick an uploader. Any other value, or none,
+                        // leaves it null.
+                        if (Ayarlar.VAL_FTP_TYPE_FTP.Equals(Data.Ayarlar[Ayarlar.KEY_FTP_TYPE]))
                         {
                             fileTransferProtocol = new RFtpUtil();
                         }
-                        else if (Data.Ayarlar[Ayarlar.KEY_FTP_TYPE].Equals(Ayarlar.VAL_FTP_TYPE_SFTP))
+                        else if (Ayarlar.VAL_FTP_TYPE_SFTP.Equals(Data.Ayarlar[Ayarlar.KEY_FTP_TYPE]))
                         {
                             fileTransferProtocol = new SFtpUtil();
                         }
                         if (fileTransferProtocol != null)
                         {
                             fileTransferProtocol.host = Data.Ayarlar[Ayarlar.KEY_FTP_HOST];
-                            // An absent port becomes 0. A port that is not a number makes
-                            // int.Parse throw.
-                            fileTransferProtocol.port = Data.Ayarlar[Ayarlar.KEY_FTP_PORT] != null ? int.Parse(Data.Ayarlar[Ayarlar.KEY_FTP_PORT]) : 0;
+                            // An absent port, or one that is not a number, becomes 0 and fails the
+                            // upload with the server's message.
+                            int.TryParse(Data.Ayarlar[Ayarlar.KEY_FTP_PORT], out fileTransferProtocol.port);
                             fileTransferProtocol.user = Data.Ayarlar[Ayarlar.KEY_FTP_USER];
                             fileTransferProtocol.pass = Data.Ayarlar[Ayarlar.KEY_FTP_PSWD];
 
@@ -287,7 +287,7 @@ namespace CalveZa
                                 fileTransferProtocol.proxyEnabled = true;
                                 fileTransferProtocol.proxyType = Data.Ayarlar[Ayarlar.KEY_PROXY_TYPE];
                                 fileTransferProtocol.proxyHost = Data.Ayarlar[Ayarlar.KEY_PROXY_HOST];
-                                fileTransferProtocol.proxyPort = Data.Ayarlar[Ayarlar.KEY_PROXY_PORT] != null ? int.Parse(Data.Ayarlar[Ayarlar.KEY_PROXY_PORT]) : 0;
+                                int.TryParse(Data.Ayarlar[Ayarlar.KEY_PROXY_PORT], out fileTransferProtocol.proxyPort);
                                 fileTransferProtocol.proxyUser = Data.Ayarlar[Ayarlar.KEY_PROXY_USER];
                                 fileTransferProtocol.proxyPass = Data.Ayarlar[Ayarlar.KEY_PROXY_PSWD];
                             }
@@ -452,13 +452,14 @@ namespace CalveZa
                 // one.
                 LanratraXmlSerializable.Load<Islemler>(ref Data.Islemler);
                 Islem Islem, newIslem;
+                long Kimlik = DateTime.Now.Ticks;
                 foreach (object item in listEftHavaleIslemleri.SelectedObjects)
                 {
                     Islem = item as Islem;
-                    // Copies get a fresh id from the current ticks and the chosen date. Status,
-                    // source account and file name are not carried over, so each copy starts
-                    // unapproved.
-                    newIslem = new Islem(DateTime.Now.Ticks.ToString(), Islem.AliciHesap, seldate, Islem.Miktar, Islem.ParaBirimi, Islem.OdemeTuruText, Islem.Aciklama, Islem.Type);
+                    // Copies get fresh ids from the current ticks, one apart, and the chosen date.
+                    // Status, source account and file name are not carried over, so each copy
+                    // starts unapproved.
+                    newIslem = new Islem((Kimlik++).ToString(), Islem.AliciHesap, seldate, Islem.Miktar, Islem.ParaBirimi, Islem.OdemeTuruText, Islem.Aciklama, Islem.Type);
                     Data.Islemler._Islemler.Add(newIslem);
                 }
                 LanratraXmlSerializable.Save<Islemler>(ref Data.Islemler);
@@ -558,6 +559,9 @@ namespace CalveZa
 
         private void checkHepsiniSec_CheckedChanged(object sender, EventArgs e)
         {
+            // A box that listEftHavaleIslemleri_SelectedIndexChanged set from the rows already
+            // agrees with them: only the user's own tick or untick changes the rows.
+            if (checkHepsiniSec.Checked == (listEftHavaleIslemleri.SelectedObjects.Count == listEftHavaleIslemleri.Items.Count)) return;
             // Set for the whole loop so listEftHavaleIslemleri_SelectedIndexChanged leaves
             // checkHepsiniSec alone while each row's Selected changes.
             SelectAllStarted = true;

@@ -235,9 +235,10 @@ namespace CalveZa
                     return 0;
                 else
                 {
-                    // decimal.Parse uses the current culture and throws on text such as "1,2,3"
-                    // that the character filter still allows.
-                    decimal dTutar = decimal.Parse(txtIslemFormTutar.Text);
+                    // Read in the current culture; text such as "1,2,3", that the character filter
+                    // still allows, reads as 0, which Islem.Validate rejects.
+                    decimal dTutar;
+                    decimal.TryParse(txtIslemFormTutar.Text, out dTutar);
                     return dTutar;
                 }
             }

@@ -274,9 +274,9 @@ namespace CalveZa
                     }
                 }
 
-                int _IP = 0;
+                long _IP = 0;
                 byte[] _BYTE_IP = SendIp.GetAddressBytes();
-                _IP += 256 * 256 * 256 * _BYTE_IP[0];
+                _IP += 256L * 256 * 256 * _BYTE_IP[0];
                 _IP += 256 * 256 * _BYTE_IP[1];
                 _IP += 256 * _BYTE_IP[2];
                 _IP += _BYTE_IP[3];
@@ -434,9 +434,11 @@ namespace CalveZa
                 else
                 {
                     Data.Kullanicilar.Kullanici.StatusText = "Blokeli";
-                    // Stored, so the block stands until the main user lifts it.
+                    // Stored, so the block stands until the main user lifts it, and told.
                     LanratraXmlSerializable.Save<Kullanicilar>(ref Data.Kullanicilar);
                     LoginTry = 0;
+                    if (_LoginError != null)
+                        _LoginError(null, new LoginEventArgs("Kullanıcı blokelenmiştir.  Ana kullanıcı tarafından blokenin kaldırılması gerekiyor."));
                 }
 
                 return;

@@ -14,7 +14,8 @@ namespace CalveZa
             // Width and height minus one keep the outline inside the client area, because
             // DrawRectangle covers one extra pixel to the right and bottom.
             Rectangle rect = new Rectangle(0, 0, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1);
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(opacity, Color.White)), rect);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(opacity, Color.White)))
+                e.Graphics.FillRectangle(brush, rect);
 
             if (!DesignMode)
             {
@@ -27,7 +28,9 @@ namespace CalveZa
                 else e.Graphics.DrawImage(Background, 1, 1);
             }
 
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(Color.FromArgb(opacity, IsMouseOver ? Color.White : Color.FromArgb(180, 180, 180))), IsMouseOver ? 3 : 1), rect);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(opacity, IsMouseOver ? Color.White : Color.FromArgb(180, 180, 180))))
+            using (Pen pen = new Pen(brush, IsMouseOver ? 3 : 1))
+                e.Graphics.DrawRectangle(pen, rect);
         }
 
         private void MaximizeButton_MouseDown(object sender, MouseEventArgs e)

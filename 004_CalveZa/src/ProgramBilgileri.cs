@@ -75,8 +75,8 @@ namespace CalveZa
 
         private void btnProgramBilgileriHataLoglar_Click(object sender, EventArgs e)
         {
-            Process proc = new Process() { StartInfo = new System.Diagnostics.ProcessStartInfo("notepad.exe", Logging.CurrentLogFilename) };
-            proc.Start();
+            using (Process proc = new Process() { StartInfo = new System.Diagnostics.ProcessStartInfo("notepad.exe", Logging.CurrentLogFilename) })
+                proc.Start();
         }
 
         private void btnProgramBilgileriTamam_KeyDown(object sender, KeyEventArgs e)

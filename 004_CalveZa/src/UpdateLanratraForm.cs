@@ -200,9 +200,11 @@ namespace CalveZa
         private void workerDataUpdater_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             lblStatus.Text = Status;
-            // On cancel the "later" button is shown again so the user can leave; on success only
-            // the control button, now "Tamam", remains.
-            if (e.Cancelled)
+            // On cancel or an error the "later" button is shown again so the user can leave; on
+            // success only the control button, now "Tamam", remains.
+            if (e.Error != null)
+                Status += "\n" + e.Error.Message;
+            if (e.Cancelled || e.Error != null)
             {
                 Status += string.Format("\nGüncelleme iptal edildi.");
                 lblStatus.Text = Status;

@@ -156,6 +156,7 @@ namespace CalveZa
                     }
                 }
             }
+            e.Result = Result;
         }
 
         /// <summary>
@@ -177,8 +178,17 @@ namespace CalveZa
         private void workerDataUpdater_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             lblStatus.Text = Status;
-            // The completion line is added even when a step failed. Success is only reported
-            // through the "Tamam" click, which always raises UpdateComplete with true.
+            // A step that failed or threw leaves only the "later" button, which reports no
+            // success. Otherwise success is reported through the "Tamam" click.
+            if ( e.Error != null || !BriteNor.UpdatePRITANEX.ACTION_COMPLETED.Equals(e.Result) )
+            {
+                if ( e.Error != null )
+                    Status += ("\n" + e.Error.Message);
+                lblStatus.Text = Status;
+                btnUpdateDataCancel.Visible = true;
+                btnUpdateDataCancel.Focus();
+                return;
+            }
             Status += ("\nGüncelleme tamamlandı.");
             lblStatus.Text = Status;
             btnUpdateDataConfirm.Visible = true;

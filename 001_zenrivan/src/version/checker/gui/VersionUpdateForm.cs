@@ -214,11 +214,11 @@ namespace zenrivan.version.checker.gui
 			progStatus.Value = 100;
 			if (CopyResult == "OK")
 			{
-				lblStatus.Text += String.Concat("\n", "Program güncellenmiştir.");
+				lblStatus.Text += String.Concat("\r\n", "Program güncellenmiştir.");
 			}
 			else if (CopyResult == "NOK")
 			{
-				lblStatus.Text += String.Concat("\n", "İndirilen dosyalar kopyalanırken hata alındı. Lütfen güncelleme işlemini daha sonra tekrar deneyiniz.");
+				lblStatus.Text += String.Concat("\r\n", "İndirilen dosyalar kopyalanırken hata alındı. Lütfen güncelleme işlemini daha sonra tekrar deneyiniz.");
 			}
 		}
 
@@ -243,7 +243,7 @@ namespace zenrivan.version.checker.gui
 		{
 			try
 			{
-				Status += "\n" + "Yeni sürüm kontrolü yapılıyor...";
+				Status += "\r\n" + "Yeni sürüm kontrolü yapılıyor...";
 				workerChecker.ReportProgress(10);
 				Application.DoEvents();
 				Manifest = AutoCheckProcess.InitManifest();
@@ -269,6 +269,8 @@ namespace zenrivan.version.checker.gui
 
 		private void workerChecker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			// A failed check has already started the target app and closed the form.
+			if (IsDisposed) return;
 			if (FilesToUpdate == null || FilesToUpdate.Count == 0)
 			{
 				AutoCheckProcess.StartTargetApp(null);
@@ -283,11 +285,11 @@ namespace zenrivan.version.checker.gui
 				btnUpdateCancel.Visible = !ForcedUpdate;
 				if (ForcedUpdate)
 				{
-					lblStatus.Text += "\n" + "Önemli bir program sürümü yayınlanmıştır. Program şimdi güncellenecektir.";
+					lblStatus.Text += "\r\n" + "Önemli bir program sürümü yayınlanmıştır. Program şimdi güncellenecektir.";
 				}
 				else
 				{
-					lblStatus.Text += "\n" + "Yeni bir program sürümü yayınlanmıştır. Programı şimdi güncellemek ister misiniz?";
+					lblStatus.Text += "\r\n" + "Yeni bir program sürümü yayınlanmıştır. Programı şimdi güncellemek ister misiniz?";
 				}
 			}
 		}
@@ -296,11 +298,11 @@ namespace zenrivan.version.checker.gui
 		{
 			if (FilesToUpdate != null && FilesToUpdate.Count > 0)
 			{
-				Status += String.Format("\nToplam {0} dosya guncellenicek.", FilesToUpdate.Count);
+				Status += String.Format("\r\nToplam {0} dosya guncellenicek.", FilesToUpdate.Count);
 				for (int i = 0; i < FilesToUpdate.Count; i++)
 				{
 					string FileName = FilesToUpdate[i];
-					Status += String.Format("\n{0} iniyor...", FilesToUpdate[i]);
+					Status += String.Format("\r\n{0} iniyor...", FilesToUpdate[i]);
 					workerUpdater.ReportProgress((i + 1) * 100 / FilesToUpdate.Count);
 					Application.DoEvents();
 					AutoCheckProcess.GetUpdateFile(FileName);
@@ -315,22 +317,30 @@ namespace zenrivan.version.checker.gui
 
 		private void workerUpdater_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			AutoCheckProcess.ExecuteScriptFile(FilesToUpdate);
-
-			if(e.Cancelled)
+			// A download that failed (or differs from the manifest) ends the update like a cancel,
+			// before the script runs or the copier starts.
+			if (e.Error != null)
 			{
-				lblStatus.Text += String.Concat("\n", "Güncelleme iptal edildi.");
+				Logging.CreateErrorLogEntry(e.Error);
+				lblStatus.Text += String.Concat("\r\n", e.Error.Message);
+			}
+			else
+				AutoCheckProcess.ExecuteScriptFile(FilesToUpdate);
+
+			if(e.Cancelled || e.Error != null)
+			{
+				lblStatus.Text += String.Concat("\r\n", "Güncelleme iptal edildi.");
 				Application.DoEvents();
 			}
 			else
 			{
-				lblStatus.Text += String.Concat("\n", "Güncellenecek dosyalar indirildi.");
-				lblStatus.Text += String.Concat("\n", "Güncelleme yapiliyor...");
+				lblStatus.Text += String.Concat("\r\n", "Güncellenecek dosyalar indirildi.");
+				lblStatus.Text += String.Concat("\r\n", "Güncelleme yapiliyor...");
                 Thread.Sleep(500);
                 AutoCheckProcess.StartUpdateCopier();
                 Form_Close();
 			}
-			if (e.Cancelled)
+			if (e.Cancelled || e.Error != null)
 			{
 				btnUpdateControl.Visible = false;
 				btnUpdateCancel.Visible = true;

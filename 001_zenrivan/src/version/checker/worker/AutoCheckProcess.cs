@@ -96,15 +96,15 @@ namespace zenrivan.version.checker.worker
                     ForcedUpdate = true;
                     continue;
                 }
-                if (string.Compare(localVersion, serverVersion) < 0)
+                if (new Version(localVersion) < new Version(serverVersion))
                 {
                     appChanged = true;
                     string localText=localVersion;
                     string[] localver = localText.Split('.');
                     string serverText=serverVersion;
                     string[] serverver = serverText.Split('.');
-                    if (!(string.Compare(localver[0], serverver[0]) >= 0 &&
-                         !(string.Compare(localver[1], serverver[1]) < 0)))
+                    if (!(int.Parse(localver[0]) >= int.Parse(serverver[0]) &&
+                         !(int.Parse(localver[1]) < int.Parse(serverver[1]))))
                        ForcedUpdate = true;
                 }
             }
@@ -180,7 +180,37 @@ namespace zenrivan.version.checker.worker
             WebClient client = new WebClient();
             client.Proxy.Credentials = CredentialCache.DefaultCredentials;
             client.DownloadFile(string.Format("{0}{1}", Settings.Default.ManifestBase, FileName), GetLocalPath(FileName + ".deploy"));
-
+            CheckHash(FileName);
+        }
+        /// <summary>
+        /// Compares the downloaded NAME.deploy with the digest that the manifest lists for NAME
+        /// (sha256 when its DigestMethod says so, else sha1); a file that differs, or that the
+        /// manifest gives no digest for, is deleted and the download fails.
+        /// </summary>
+        private static void CheckHash(string FileName)
+        {
+            XmlDocument manifest = new XmlDocument();
+            manifest.XmlResolver = null;
+            manifest.LoadXml(Manifest);
+            XmlNamespaceManager manager = new XmlNamespaceManager(manifest.NameTable);
+            manager.AddNamespace("asmv2", "urn:schemas-microsoft-com:asm.v2");
+            manager.AddNamespace("dsig", "http://www.w3.org/2000/09/xmldsig#");
+            XmlNode hash = null;
+            foreach (XmlNode node in manifest.SelectNodes("//asmv2:dependentAssembly[@codebase]|//asmv2:file[@name]", manager))
+                if ((node.Attributes["codebase"] ?? node.Attributes["name"]).Value == FileName)
+                    hash = node.SelectSingleNode("asmv2:hash", manager);
+            XmlNode method = hash == null ? null : hash.SelectSingleNode("dsig:DigestMethod/@Algorithm", manager);
+            XmlNode expected = hash == null ? null : hash.SelectSingleNode("dsig:DigestValue", manager);
+            string localPath = GetLocalPath(FileName + ".deploy");
+            string digest;
+            using (HashAlgorithm algorithm = method != null && method.Value.EndsWith("sha256") ? (HashAlgorithm)SHA256.Create() : SHA1.Create())
+            using (FileStream stream = File.OpenRead(localPath))
+                digest = Convert.ToBase64String(algorithm.ComputeHash(stream));
+            if (expected == null || expected.InnerText != digest)
+            {
+                File.Delete(localPath);
+                throw new InvalidDataException(string.Format("{0} dosyası yayınlanan dosyayla aynı değil.", FileName));
+            }
         }
         private static string GetLocalPath(string fileName)
         {
@@ -198,7 +228,7 @@ namespace zenrivan.version.checker.worker
             {
                 File.Move(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe.deploy"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe"));
                 Process p = new Process();
-                p.StartInfo = new ProcessStartInfo("UpdateScript.exe");
+                p.StartInfo = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe"));
                 p.Start();
                 p.WaitForExit();
                 File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UpdateScript.exe"));
