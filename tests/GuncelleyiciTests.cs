@@ -93,7 +93,7 @@ namespace Tests
 
             using (VersionUpdateForm Form = new VersionUpdateForm("NOK"))
             {
-                Assert.Contains("İndirilen dosyalar kopyalanırken hata alındı.", Bul<TextBox>(Form, "lblStatus").Text);
+                Assert.Contains("İndirilen dosyalar kopyalanırken hata alındı.", Bul<TextBox>(Form, "txtStatus").Text);
                 Assert.Equal("Tamam", Bul<Button>(Form, "btnUpdateControl").Text);
             }
         }

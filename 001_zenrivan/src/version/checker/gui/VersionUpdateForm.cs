@@ -23,7 +23,7 @@ namespace zenrivan.version.checker.gui
 		private System.Windows.Forms.Label lblVersion;
 		private System.ComponentModel.BackgroundWorker workerUpdater;
 		private System.ComponentModel.BackgroundWorker workerChecker;
-		private System.Windows.Forms.TextBox lblStatus;
+		private System.Windows.Forms.TextBox txtStatus;
 		private string Status;
 		private string Manifest;
 		private List<string> FilesToUpdate;
@@ -49,7 +49,7 @@ namespace zenrivan.version.checker.gui
             this.lblVersion = new System.Windows.Forms.Label();
             this.workerUpdater = new System.ComponentModel.BackgroundWorker();
             this.workerChecker = new System.ComponentModel.BackgroundWorker();
-            this.lblStatus = new System.Windows.Forms.TextBox();
+            this.txtStatus = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
             // btnUpdateControl
@@ -164,15 +164,15 @@ namespace zenrivan.version.checker.gui
             this.workerChecker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.worker_ProgressChanged);
             this.workerChecker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.workerChecker_RunWorkerCompleted);
             // 
-            // lblStatus
+            // txtStatus
             // 
-            this.lblStatus.Location = new System.Drawing.Point(23, 68);
-            this.lblStatus.Multiline = true;
-            this.lblStatus.Name = "lblStatus";
-            this.lblStatus.ReadOnly = true;
-            this.lblStatus.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.lblStatus.Size = new System.Drawing.Size(317, 139);
-            this.lblStatus.TabIndex = 18;
+            this.txtStatus.Location = new System.Drawing.Point(23, 68);
+            this.txtStatus.Multiline = true;
+            this.txtStatus.Name = "txtStatus";
+            this.txtStatus.ReadOnly = true;
+            this.txtStatus.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.txtStatus.Size = new System.Drawing.Size(317, 139);
+            this.txtStatus.TabIndex = 18;
             // 
             // VersionUpdateForm
             // 
@@ -180,7 +180,7 @@ namespace zenrivan.version.checker.gui
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(361, 286);
             this.ControlBox = false;
-            this.Controls.Add(this.lblStatus);
+            this.Controls.Add(this.txtStatus);
             this.Controls.Add(this.btnUpdateControl);
             this.Controls.Add(this.btnUpdateConfirm);
             this.Controls.Add(this.progStatus);
@@ -214,11 +214,11 @@ namespace zenrivan.version.checker.gui
 			progStatus.Value = 100;
 			if (CopyResult == "OK")
 			{
-				lblStatus.Text += String.Concat("\r\n", "Program güncellenmiştir.");
+				txtStatus.Text += String.Concat("\r\n", "Program güncellenmiştir.");
 			}
 			else if (CopyResult == "NOK")
 			{
-				lblStatus.Text += String.Concat("\r\n", "İndirilen dosyalar kopyalanırken hata alındı. Lütfen güncelleme işlemini daha sonra tekrar deneyiniz.");
+				txtStatus.Text += String.Concat("\r\n", "İndirilen dosyalar kopyalanırken hata alındı. Lütfen güncelleme işlemini daha sonra tekrar deneyiniz.");
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace zenrivan.version.checker.gui
 
 		private void worker_ProgressChanged(object sender, ProgressChangedEventArgs e)
 		{
-			lblStatus.Text = Status;
+			txtStatus.Text = Status;
 			progStatus.Value = e.ProgressPercentage;
 		}
 
@@ -285,11 +285,11 @@ namespace zenrivan.version.checker.gui
 				btnUpdateCancel.Visible = !ForcedUpdate;
 				if (ForcedUpdate)
 				{
-					lblStatus.Text += "\r\n" + "Önemli bir program sürümü yayınlanmıştır. Program şimdi güncellenecektir.";
+					txtStatus.Text += "\r\n" + "Önemli bir program sürümü yayınlanmıştır. Program şimdi güncellenecektir.";
 				}
 				else
 				{
-					lblStatus.Text += "\r\n" + "Yeni bir program sürümü yayınlanmıştır. Programı şimdi güncellemek ister misiniz?";
+					txtStatus.Text += "\r\n" + "Yeni bir program sürümü yayınlanmıştır. Programı şimdi güncellemek ister misiniz?";
 				}
 			}
 		}
@@ -322,20 +322,20 @@ namespace zenrivan.version.checker.gui
 			if (e.Error != null)
 			{
 				Logging.CreateErrorLogEntry(e.Error);
-				lblStatus.Text += String.Concat("\r\n", e.Error.Message);
+				txtStatus.Text += String.Concat("\r\n", e.Error.Message);
 			}
 			else
 				AutoCheckProcess.ExecuteScriptFile(FilesToUpdate);
 
 			if(e.Cancelled || e.Error != null)
 			{
-				lblStatus.Text += String.Concat("\r\n", "Güncelleme iptal edildi.");
+				txtStatus.Text += String.Concat("\r\n", "Güncelleme iptal edildi.");
 				Application.DoEvents();
 			}
 			else
 			{
-				lblStatus.Text += String.Concat("\r\n", "Güncellenecek dosyalar indirildi.");
-				lblStatus.Text += String.Concat("\r\n", "Güncelleme yapiliyor...");
+				txtStatus.Text += String.Concat("\r\n", "Güncellenecek dosyalar indirildi.");
+				txtStatus.Text += String.Concat("\r\n", "Güncelleme yapiliyor...");
                 Thread.Sleep(500);
                 AutoCheckProcess.StartUpdateCopier();
                 Form_Close();
@@ -349,7 +349,7 @@ namespace zenrivan.version.checker.gui
 
 		private void btnUpdateConfirm_Click(object sender, EventArgs e)
 		{
-			lblStatus.Text = String.Concat("Lütfen bekleyiniz. Program güncelleniyor...");
+			txtStatus.Text = "Lütfen bekleyiniz. Program güncelleniyor...";
 			progStatus.Visible = true;
 			btnUpdateCancel.Visible = false;
 			btnUpdateConfirm.Visible = false;
@@ -383,7 +383,7 @@ namespace zenrivan.version.checker.gui
 
 		private void Form_Close()
 		{
-			System.Threading.Thread.Sleep(500);
+			Thread.Sleep(500);
 			this.Invoke((MethodInvoker)(() => { this.Close(); }));
 		}
 	}

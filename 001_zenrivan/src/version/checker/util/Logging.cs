@@ -20,14 +20,14 @@ namespace zenrivan.version.checker.util
             try
             {
 
-                XmlSerializer deserializer = new XmlSerializer(typeof(Logs));
+                XmlSerializer serializer = new XmlSerializer(typeof(Logs));
 
                 Logs Log;
                 if (File.Exists(CurrentLogFilename))
                 {
                     using (FileStream fs = new FileStream(CurrentLogFilename, FileMode.Open, FileAccess.Read))
                     {
-                        Log = (Logs)deserializer.Deserialize(fs);
+                        Log = (Logs)serializer.Deserialize(fs);
                     }
                 }
                 else
@@ -41,7 +41,7 @@ namespace zenrivan.version.checker.util
                 }
                 using (FileStream fs = new FileStream(CurrentLogFilename, FileMode.Create, FileAccess.Write))
                 {
-                    deserializer.Serialize(fs, Log);
+                    serializer.Serialize(fs, Log);
                 }
             }
             catch (Exception ex)

@@ -46,12 +46,12 @@ namespace zenrivan.version.checker.worker
                 WebClient client = new WebClient();
                 client.Proxy.Credentials = CredentialCache.DefaultCredentials;
                 Manifest = client.DownloadString(string.Format("{0}{1}", Settings.Default.ManifestBase, Settings.Default.ManifestFile));
-                Manifest = Manifest.Substring(Manifest.IndexOf('<')); // this eliminates possible byte-order marks at the front of the file, which causes trouble remarking the XML model
+                Manifest = Manifest.Substring(Manifest.IndexOf('<')); // this eliminates possible byte-order marks at the front of the file, which causes trouble parsing the XML
                 return Manifest;
             }
-            catch (WebException they)
+            catch (WebException webEx)
             {
-                throw they;
+                throw webEx;
             }
             catch (Exception ex)
             {
@@ -99,10 +99,8 @@ namespace zenrivan.version.checker.worker
                 if (new Version(localVersion) < new Version(serverVersion))
                 {
                     appChanged = true;
-                    string localText=localVersion;
-                    string[] localver = localText.Split('.');
-                    string serverText=serverVersion;
-                    string[] serverver = serverText.Split('.');
+                    string[] localver = localVersion.Split('.');
+                    string[] serverver = serverVersion.Split('.');
                     if (!(int.Parse(localver[0]) >= int.Parse(serverver[0]) &&
                          !(int.Parse(localver[1]) < int.Parse(serverver[1]))))
                        ForcedUpdate = true;
@@ -165,14 +163,14 @@ namespace zenrivan.version.checker.worker
                         continue;
                     }
                     if (string.Compare(localVersion, serverVersion) != 0)
-                        return (false);
+                        return false;
                 }
-                return (true);
+                return true;
             }
             catch (Exception ex)
             {
                 Logging.CreateErrorLogEntry(ex);
-                return (false);
+                return false;
             }
         }
         public static void GetUpdateFile(string FileName)
