@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.Threading;
+using zenrivan.version.copier.worker;
 
 namespace zenrivan.version.copier
 {
@@ -30,11 +31,10 @@ namespace zenrivan.version.copier
                 Thread.Sleep(1000);
             }
 
-            bool success = false;
-            success = zenrivan.version.copier.worker.AutoUpdateProcess.StartUpdate();
+            bool success = AutoUpdateProcess.StartUpdate();
 
             // The checker is restarted whether or not the update succeeded.
-            zenrivan.version.copier.worker.AutoUpdateProcess.StartUpdateChecker(success);
+            AutoUpdateProcess.StartUpdateChecker(success);
             #endregion
 
         }

@@ -20,7 +20,7 @@ namespace zenrivan.version.copier.worker
         {
             // Status starts as null, which concatenation treats as empty, so the text always
             // begins with a newline.
-            AutoUpdateProcess.Status = AutoUpdateProcess.Status + "\n" + status;
+            Status = Status + "\n" + status;
         }
 
         public static void StartUpdateChecker(bool Success)
@@ -59,15 +59,12 @@ namespace zenrivan.version.copier.worker
                             {
                                 try
                                 {
-                                    // GetFiles already returns full paths, so Combine hands back
-                                    // the file path unchanged.
-                                    string sourceFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
                                     // Removes every ".deploy" in the path, not only the suffix.
-                                    string targetFile = sourceFile.Replace(".deploy", "");
-                                    File.Copy(sourceFile, targetFile, true);
+                                    string targetFile = file.Replace(".deploy", "");
+                                    File.Copy(file, targetFile, true);
                                     // Deleted only after a successful copy, so a failed copy
                                     // leaves the staged file for a later run.
-                                    File.Delete(sourceFile);
+                                    File.Delete(file);
                                     Console.WriteLine(file.Replace(".deploy", ""));
                                     break;
                                 }
