@@ -126,7 +126,7 @@ namespace BriteNor
         {
             get
             {
-                if (BankaKod != null && BankaKod.Equals(BriteNor.PritanexSettings.LANRATRA_CODE))
+                if (BankaKod != null && BankaKod.Equals(PritanexSettings.LANRATRA_CODE))
                 {
                     return true;
                 }

@@ -31,8 +31,7 @@ namespace BriteNor
             try
             {
                 // The amount keeps its own scale, so 12.5m gives "12.5" and 12.50m gives "12.50".
-                string t = tutar.ToString(ni);
-                return t;
+                return tutar.ToString(ni);
             }
             catch (System.Exception)
             {

@@ -8,7 +8,7 @@ namespace BriteNor
     public class DataValidators
     {
         public static readonly string ValidBankAccountCharacters = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-        public static readonly string InValidCompanyNameCharacters = " ~!@#$%^&*()-+={}[]\\|:;'<>,.?/";
+        public static readonly string InvalidCompanyNameCharacters = " ~!@#$%^&*()-+={}[]\\|:;'<>,.?/";
 
         public static readonly string TurkishCharacters = "İıÖöÜüŞşÇçĞğ";
 
@@ -64,7 +64,7 @@ namespace BriteNor
         /// </summary>
         public static String CharacterToInteger(Match Match)
         {
-            return ((int)Match.Value[0] - (int)'A' + 10).ToString();
+            return (Match.Value[0] - 'A' + 10).ToString();
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace BriteNor
             if (Number % 10 == 0)
             {
 
-                return Convert.ToInt32(0);
+                return 0;
             }
             else
             {
@@ -252,7 +252,7 @@ namespace BriteNor
                 String chr;
                 for(var i=0;i<firmaAdi.Length;i++){
                     chr = firmaAdi.Substring(i, 1);
-                    if (InValidCompanyNameCharacters.Contains(chr))
+                    if (InvalidCompanyNameCharacters.Contains(chr))
                             return false;
                 }
             }

@@ -11,14 +11,14 @@ namespace BriteNor
             byte[] Key = new byte[8] { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 };
             byte[] IV = new byte[8] { 0x11, 0x12, 0x13, 0x14, 0x15, 0x16, 0x17, 0x18 };
             
-            byte[] bytIn = System.Text.Encoding.UTF8.GetBytes(rawstr);
+            byte[] bytIn = Encoding.UTF8.GetBytes(rawstr);
 
             //Declare a Des object
             using (DESCryptoServiceProvider descsp = new DESCryptoServiceProvider())
-            //Set a encryptor accroding to provided Symmetric key and Initialzie Verctor
-            using (ICryptoTransform encrptor = descsp.CreateEncryptor(Key, IV))
+            //Set an encryptor according to provided Symmetric key and Initialization Vector
+            using (ICryptoTransform encryptor = descsp.CreateEncryptor(Key, IV))
             {
-                byte[] encrypted = encrptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
+                byte[] encrypted = encryptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
 
                 return Convert.ToBase64String(encrypted);
             }
@@ -33,12 +33,12 @@ namespace BriteNor
 
             //Declare a Des object
             using (DESCryptoServiceProvider descsp = new DESCryptoServiceProvider())
-            //Set a Decryptor accroding to provided Symmetric key and Initialzie Verctor
+            //Set a Decryptor according to provided Symmetric key and Initialization Vector
             using (ICryptoTransform decryptor = descsp.CreateDecryptor(Key, IV))
             {
                 byte[] decrypted = decryptor.TransformFinalBlock(bytIn, 0, bytIn.GetLength(0));
 
-                return System.Text.Encoding.UTF8.GetString(decrypted);
+                return Encoding.UTF8.GetString(decrypted);
             }
         }
 

@@ -190,7 +190,7 @@ namespace BriteNor
 
                 int rowCount = 3;
 
-                Type chequeFieldType = typeof(MusteriHesap);
+                Type musteriHesapType = typeof(MusteriHesap);
 
                 foreach (MusteriHesap hesap in MusteriHesaplar)
                 {
@@ -198,11 +198,11 @@ namespace BriteNor
                     using (OleDbCommand cmd = cnn.CreateCommand())
                     {
                         StringBuilder sb = new StringBuilder();
-                        sb.Append(string.Format("UPDATE [Müşteri Bilgileri${0}{2}:{1}{2}] SET ", (char)((int)'A'), (char)((int)'A' + properties.Length), rowCount));
+                        sb.Append(string.Format("UPDATE [Müşteri Bilgileri${0}{2}:{1}{2}] SET ", 'A', (char)('A' + properties.Length), rowCount));
 
                         for (int i = 0; i < properties.Length; i++)
                         {
-                            string val = chequeFieldType.GetField(properties[i]).GetValue(hesap) as string;
+                            string val = musteriHesapType.GetField(properties[i]).GetValue(hesap) as string;
 
                             sb.Append(string.Format("F{0} = ?{1}", i + 1, (i < properties.Length - 1 ? ", " : "")));
                             cmd.Parameters.AddWithValue("@F" + (i + 1), val ?? "");
@@ -239,18 +239,15 @@ namespace BriteNor
                 cnn.Open();
 
                 //header part
-                string inferedAccountIBAN = null;
+                string inferredAccountIBAN = null;
                 if (Islemler[0].KaynakHesap != null)
                 {
-                    IBAN.ConvertHesapNoToIBAN(PritanexSettings.BANK_CODE, Islemler[0].KaynakHesap.SubeKodu, Islemler[0].KaynakHesap.HesapKodu, out inferedAccountIBAN);
+                    IBAN.ConvertHesapNoToIBAN(PritanexSettings.BANK_CODE, Islemler[0].KaynakHesap.SubeKodu, Islemler[0].KaynakHesap.HesapKodu, out inferredAccountIBAN);
                 }
 
                 decimal totalAmount = 0;
                 foreach (Islem islem in Islemler)
-                {
-                    Islem i = islem;
-                    totalAmount += i.Miktar;
-                }
+                    totalAmount += islem.Miktar;
 
                 string customerFileRef = "";
                 string folderName = "";
@@ -264,12 +261,12 @@ namespace BriteNor
                 string[] values = new string[] { 
                     string.Format("PRITANEX OTOMATİK EFT HAVALE OTOMASYONU {0} EFT/HAVALE LİSTESİ", Islemler[0].DurumText.ToUpper()), 
                     Islemler[0].GonderenSubeAdi, DateTime.Today.ToString("dd'/'MM'/'yyyy"),
-                    Islemler[0].GonderenAdi, Islemler[0].GonderenSubeAdi, string.Format("{0} / {1}", Islemler[0].KaynakHesap != null ? Islemler[0].KaynakHesap.HesapKodu : null, inferedAccountIBAN),
+                    Islemler[0].GonderenAdi, Islemler[0].GonderenSubeAdi, string.Format("{0} / {1}", Islemler[0].KaynakHesap != null ? Islemler[0].KaynakHesap.HesapKodu : null, inferredAccountIBAN),
                     string.Format("toplam {0:N} {1} tutarindaki {2} adet EFT/Havale işlemlerinin yapılmasını rica ederiz.", totalAmount, Islemler[0].ParaBirimi, Islemler.Count),
                     BriteNor.Islemler.IBANlessTransactionCount(Islemler) > 0 ? "İşbu Elektronik Fon Transferi/Havale işlemlerine konu alıcılara ait IBAN bilgilerinin tarafınızca talep edilmesine rağmen veremediğimi/zi " : "",
                     BriteNor.Islemler.IBANlessTransactionCount(Islemler) > 0 ? "ve\u00A0bu nedenle alıcı IBANlarının eksikliğinden doğabilecek her türlü sorumluluğun tarafımıza ait olduğunu beyan ederim/ederiz." : "",
                     Islemler[0].GonderenAdi,
-                    string.Format("{0} / {1}", Islemler[0].GonderenSubeAdi, inferedAccountIBAN),
+                    string.Format("{0} / {1}", Islemler[0].GonderenSubeAdi, inferredAccountIBAN),
                     customerFileRef,
                     folderName
                 };
@@ -289,8 +286,6 @@ namespace BriteNor
 
                 foreach (Islem islem in Islemler)
                 {
-                    Islem i = islem;   
-
                     using (OleDbCommand cmd = cnn.CreateCommand())
                     {
                         StringBuilder sb = new StringBuilder();
@@ -298,22 +293,22 @@ namespace BriteNor
                         sb.Append("F1 = ?, ");
                         cmd.Parameters.AddWithValue("@F1", islemNo.ToString());
                         sb.Append("F2 = ?, ");
-                        cmd.Parameters.AddWithValue("@F2", string.Format("{0:dd'/'MM'/'yyyy}", i.Tarih));
+                        cmd.Parameters.AddWithValue("@F2", string.Format("{0:dd'/'MM'/'yyyy}", islem.Tarih));
                         sb.Append("F3 = ?, ");
-                        cmd.Parameters.AddWithValue("@F3", string.Format("{0} / {1}", string.IsNullOrEmpty(i.AliciIBAN) ? i.AliciHesapNo : i.AliciIBAN, i.AliciAdi.Length > 40 ? i.AliciAdi.Substring(0, 40) : i.AliciAdi.Trim()));
+                        cmd.Parameters.AddWithValue("@F3", string.Format("{0} / {1}", string.IsNullOrEmpty(islem.AliciIBAN) ? islem.AliciHesapNo : islem.AliciIBAN, islem.AliciAdi.Length > 40 ? islem.AliciAdi.Substring(0, 40) : islem.AliciAdi.Trim()));
                         sb.Append("F5 = ?, ");
-                        if (i.AliciHesap.VergiNo != null)
+                        if (islem.AliciHesap.VergiNo != null)
                         {
-                            cmd.Parameters.AddWithValue("@F5", string.Format("{0}", i.AliciHesap.VergiNo));
+                            cmd.Parameters.AddWithValue("@F5", islem.AliciHesap.VergiNo);
                         }
                         else
                         {
                             cmd.Parameters.AddWithValue("@F5", "");
                         }
                         sb.Append("F6 = ?, ");
-                        cmd.Parameters.AddWithValue("@F6", string.Format("{0}", i.TypeText));
+                        cmd.Parameters.AddWithValue("@F6", islem.TypeText);
                         sb.Append("F7 = ?");
-                        cmd.Parameters.AddWithValue("@F7", i.Miktar.ToString("N"));
+                        cmd.Parameters.AddWithValue("@F7", islem.Miktar.ToString("N"));
                         cmd.CommandText = sb.ToString();
                         cmd.ExecuteNonQuery();
 
@@ -321,26 +316,26 @@ namespace BriteNor
                         cmd.Parameters.Clear();
                         cmd.CommandText = string.Format("UPDATE [Ödeme Talimatı$C{0}:C{0}] SET F1 = ?", rowCount);
                         cmd.Parameters.AddWithValue("@F1", string.Format("{0} {1} / {2} {3}",
-                            i.AliciHesap.BankaKodu, i.AliciHesap.BankaAdi.Trim(),
-                            i.AliciHesap.SubeKodu, i.AliciHesap.SubeAdi.Trim()));
+                            islem.AliciHesap.BankaKodu, islem.AliciHesap.BankaAdi.Trim(),
+                            islem.AliciHesap.SubeKodu, islem.AliciHesap.SubeAdi.Trim()));
                         cmd.ExecuteNonQuery();
 
                         rowCount++;
-                        if (i.AliciHesap.VergiDaire != null)
+                        if (islem.AliciHesap.VergiDaire != null)
                         {
                             cmd.Parameters.Clear();
                             cmd.CommandText = string.Format("UPDATE [Ödeme Talimatı$C{0}:C{0}] SET F1 = ?", rowCount);
                             cmd.Parameters.AddWithValue("@F1", string.Format("{0} / {1}",
-                                i.AliciHesap.VergiDaireAdi.Trim(), i.AliciHesap.VergiDaireKodu));
+                                islem.AliciHesap.VergiDaireAdi.Trim(), islem.AliciHesap.VergiDaireKodu));
                             cmd.ExecuteNonQuery();
 
                             rowCount++;
                         }
-                        if (!string.IsNullOrEmpty(i.Aciklama))
+                        if (!string.IsNullOrEmpty(islem.Aciklama))
                         {
                             cmd.Parameters.Clear();
                             cmd.CommandText = string.Format("UPDATE [Ödeme Talimatı$C{0}:C{0}] SET F1 = ?", rowCount);
-                            cmd.Parameters.AddWithValue("@F1", string.IsNullOrEmpty(i.Aciklama) ? "" : i.Aciklama);
+                            cmd.Parameters.AddWithValue("@F1", string.IsNullOrEmpty(islem.Aciklama) ? "" : islem.Aciklama);
                             cmd.ExecuteNonQuery();
                             rowCount++;
                         }

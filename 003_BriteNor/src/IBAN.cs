@@ -40,9 +40,9 @@ namespace BriteNor
             if (SubeKod.Length > 5) { IBAN = ""; return; }
             if (HesapNo.Length > 11) { IBAN = ""; return; }
 
-            BankaKod = System.Text.RegularExpressions.Regex.Replace(BankaKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
-            SubeKod = System.Text.RegularExpressions.Regex.Replace(SubeKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
-            HesapNo = System.Text.RegularExpressions.Regex.Replace(HesapNo.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(11, '0');
+            BankaKod = Regex.Replace(BankaKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
+            SubeKod = Regex.Replace(SubeKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
+            HesapNo = Regex.Replace(HesapNo.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(11, '0');
 
             // The layout is a 5-char bank code, a literal "0", a 5-char branch and an 11-char
             // account: 22 characters, so the IBAN is 26.
@@ -91,7 +91,7 @@ namespace BriteNor
             SubeKod = "";
             HesapNo = "";
 
-            if (BankaKod == "0071")
+            if (BankaKod == PritanexSettings.LANRATRA_CODE)
             {
                 SubeKod = IBAN.Substring(10, 4);
                 HesapNo = IBAN.Substring(14, 12);
@@ -115,9 +115,9 @@ namespace BriteNor
                 // field.
                 if (SubeKod.Length > 4) SubeKod = SubeKod.Substring(SubeKod.Length - 4);
 
-                BankaKod = System.Text.RegularExpressions.Regex.Replace(BankaKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
-                SubeKod = System.Text.RegularExpressions.Regex.Replace(SubeKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(4, '0');
-                HesapNo = System.Text.RegularExpressions.Regex.Replace(HesapNo.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(12, '0');
+                BankaKod = Regex.Replace(BankaKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(5, '0');
+                SubeKod = Regex.Replace(SubeKod.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(4, '0');
+                HesapNo = Regex.Replace(HesapNo.ToUpper(), @"[^A-Z0-9]+", "").PadLeft(12, '0');
 
                 String NormalIBAN = String.Format("{0}0{1}{2}", BankaKod, SubeKod, HesapNo);
                 String k = String.Format("TR00{0}", NormalIBAN);
@@ -144,7 +144,7 @@ namespace BriteNor
             if (BankaKodBos && !IBANBos) BankaKod = IBAN.Substring(4, 5).Substring(1);
 
             if (HesapNoBos && IBANBos) return;
-            if (BankaKod != null && BankaKod.PadLeft(4, '0') == "0071")
+            if (BankaKod != null && BankaKod.PadLeft(4, '0') == PritanexSettings.LANRATRA_CODE)
             {
                 if (!IBANBos) LanratraConvertIBANtoHesapNo(IBAN, out BankaKod, out SubeKod, out HesapNo);
                 else if (!SubeKodBos && !HesapNoBos) LanratraConvertHesapNoToIBAN(BankaKod, SubeKod, HesapNo, out IBAN);

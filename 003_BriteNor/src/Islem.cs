@@ -21,21 +21,22 @@ namespace BriteNor
                 // Loads the shared account list on first use. Without this the indexer below would
                 // throw on a null list.
                 if (BriteNor.Data.Hesaplar == null) LanratraXmlSerializable.Load(ref BriteNor.Data.Hesaplar);
-                return BriteNor.Data.Hesaplar[KanyakId];
+                return BriteNor.Data.Hesaplar[KaynakId];
             }
             set
             {
                 // The setter has no null check, so assigning null throws here rather than clearing
                 // the link.
-                KanyakId = value.Id;
+                KaynakId = value.Id;
             }
         }
 
-        public string KanyakId;
+        [XmlElement(ElementName = "KanyakId")]
+        public string KaynakId;
 
         [XmlIgnore]
         public string GonderenAdi {
-            // Falls back to an empty string when KanyakId matches no account, so grids and files
+            // Falls back to an empty string when KaynakId matches no account, so grids and files
             // never get a null.
             get { return KaynakHesap == null ? "" : KaynakHesap.HesapAdi; }
         }

@@ -36,9 +36,8 @@ namespace BriteNor
             scoreMap.Columns.Add("Score", typeof(float));
             scoreMap.Columns.Add("Match", typeof(int));
 
-            foreach (string h in Headers)
+            foreach (string n in Headers)
             {
-                string n = h;
                 for (int i = 0; i < ReferenceHeaders.Count; i++)
                 {
                     string rh = ReferenceHeaders[i];

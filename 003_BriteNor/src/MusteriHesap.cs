@@ -168,7 +168,7 @@ namespace BriteNor
                 return "Banka seçmelisiniz.";
             else
             {
-                // 3 haneli banka kodunu düzelteldik
+                // 3 haneli banka kodunu düzelttik
                 BankaKodu = Banka.BankaKod;
                 // Replaces the stored code with the bank's canonical padded code.
                 BankaAdi = Banka.BankaAd;
@@ -200,7 +200,7 @@ namespace BriteNor
                         return strResult;
                 }
 
-                //VerGINO
+                //VergiNo
                 if (!string.IsNullOrEmpty(VergiNo))
                 {
                     if (VergiNo.Length > 11)

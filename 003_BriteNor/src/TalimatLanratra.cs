@@ -33,7 +33,7 @@ namespace BriteNor
 
             // The total record count is the orders plus the header and footer. For 3 orders the
             // footer holds 3 and 5.
-            Sb.AppendLine(FormPaymentFooter((TalimatIslemler.Count).ToString(), (TalimatIslemler.Count + 2).ToString(), ToplamTutar));
+            Sb.AppendLine(FormPaymentFooter(TalimatIslemler.Count.ToString(), (TalimatIslemler.Count + 2).ToString(), ToplamTutar));
 
             // The account name is truncated to 50 characters because it becomes part of the file
             // name.
@@ -64,13 +64,13 @@ namespace BriteNor
             }
             LanratraXmlSerializable.Save(ref BriteNor.Data.Islemler);
 
-            if (!Directory.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Veriler\\OlusanDosyalar")))
-                Directory.CreateDirectory(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Veriler\\OlusanDosyalar"));
+            if (!Directory.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Veriler\\OlusanDosyalar")))
+                Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Veriler\\OlusanDosyalar"));
             
             // The plain text is never written to disk. The first line "encrypted" marks the format
             // that ProcessPaymentFile checks for.
             string strSb = "encrypted\n" + Encryption.Encrypt(Sb.ToString());
-            File.WriteAllText(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, string.Format("Veriler\\OlusanDosyalar\\{0}", Filename)), strSb);
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, string.Format("Veriler\\OlusanDosyalar\\{0}", Filename)), strSb);
 
             return strSb;
         }
@@ -101,7 +101,7 @@ namespace BriteNor
             string h_04 = (Islem.Aciklama == null ? "" : Islem.Aciklama).PadRight(50, ' ').Substring(0, 50);                // Islem Aciklama   -   USER INPUT TO BE VALIDATED
             String h_05 = (Islem.AliciHesap.SubeKodu == null ? "".PadLeft(3, ' ') : Islem.AliciHesap.SubeKodu); // Gonderilen Hesap Sube Kod   -   USER INPUT TO BE VALIDATED
             if (h_05.Length > 3)
-                h_05 = h_05.Substring(h_05.Length - 3, 3).ToString();
+                h_05 = h_05.Substring(h_05.Length - 3, 3);
             h_05 = h_05.PadLeft(3, '0');
             String h_06 = ((Islem.AliciHesapNo == null ? "" : Islem.AliciHesapNo)).PadRight(15, ' ');      // Gonderilen Hesap      -   PRE-EXISTING DATA TO BE VALIDATED
             String h_07 = "".PadLeft(8, ' ');                                                           // Muhabir Banka Kodu   -   USER INPUT - Can be left blank
@@ -198,7 +198,7 @@ namespace BriteNor
         {
             LanratraXmlSerializable.Load(ref BriteNor.Data.Islemler);
 
-            String[] Lines = (Contents).Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            String[] Lines = Contents.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
             // Fewer than two lines cannot hold the marker and payload, or a header and footer, so
             // nothing is processed.

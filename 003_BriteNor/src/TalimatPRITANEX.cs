@@ -70,7 +70,7 @@ namespace BriteNor
             // account in the same second get the same name.
             String DateNow = DateTime.Now.ToString("MMdd").PadRight(4, Convert.ToChar(" "));
             String TimeNow = DateTime.Now.ToString("HHmmss").PadRight(6, Convert.ToChar(" "));
-            String gatewayCOde = "G";
+            String gatewayCode = "G";
             String HesapKodu = DataTextUtil.TruncateLeft(GonderenHesap.HesapKodu, 8).PadLeft(8, Convert.ToChar("0"));
             String SubeKodu = DataTextUtil.TruncateLeft(GonderenHesap.SubeKodu, 4).PadLeft(4, Convert.ToChar("0"));
             // The company name is trimmed after truncation, so the name's length varies rather
@@ -78,9 +78,9 @@ namespace BriteNor
             String OwnerCode = DataTextUtil.TruncateRight(GonderenHesap.FirmaAdi, 10).Trim();
 
             if (!DEBUGGER)
-                return Sistem + DateNow + TimeNow + gatewayCOde + HesapKodu + SubeKodu + OwnerCode + "$.txt";
+                return Sistem + DateNow + TimeNow + gatewayCode + HesapKodu + SubeKodu + OwnerCode + "$.txt";
             else
-                return Sistem + DEBUGSEP + DateNow + DEBUGSEP + TimeNow + DEBUGSEP + gatewayCOde + DEBUGSEP + HesapKodu + DEBUGSEP + SubeKodu + DEBUGSEP + OwnerCode + DEBUGSEP + "$.txt";
+                return Sistem + DEBUGSEP + DateNow + DEBUGSEP + TimeNow + DEBUGSEP + gatewayCode + DEBUGSEP + HesapKodu + DEBUGSEP + SubeKodu + DEBUGSEP + OwnerCode + DEBUGSEP + "$.txt";
         }
 
         private static String FormPaymentBody(Islem Islem, String SiraNo)
@@ -96,7 +96,7 @@ namespace BriteNor
         {
             String DetailType = "D";
             String BankCode = DataTextUtil.TruncateLeft(Islem.AliciHesap.BankaKodu, 4).PadLeft(4, Convert.ToChar("0"));
-            String Branchcode = DataTextUtil.TruncateLeft(Islem.AliciHesap.SubeKodu, 5).PadLeft(5, Convert.ToChar("0"));
+            String BranchCode = DataTextUtil.TruncateLeft(Islem.AliciHesap.SubeKodu, 5).PadLeft(5, Convert.ToChar("0"));
             String AccountCode = DataTextUtil.TruncateLeft(Islem.AliciHesap.HesapNo, 19).PadLeft(19, Convert.ToChar("0"));
             String Currency = DataTextUtil.TruncateRight(Islem.AliciHesap.ParaBirimi, 3).PadRight(3, Convert.ToChar(" "));
             String Amount = DataNumberUtil.Dec2Str(Islem.Miktar).PadLeft(20, Convert.ToChar("0"));
@@ -124,13 +124,13 @@ namespace BriteNor
             StringBuilder Result = new StringBuilder();
             if (!DEBUGGER)
             {
-                Result.Append(DetailType).Append(BankCode).Append(Branchcode).Append(AccountCode).Append(Currency).Append(Amount);
+                Result.Append(DetailType).Append(BankCode).Append(BranchCode).Append(AccountCode).Append(Currency).Append(Amount);
                 Result.Append(Description).Append(CheckNo).Append(Name).Append(NotCash).Append(PaymentMethod);
                 Result.Append(TaxNo).Append(TaxAuthority).Append(Email).Append(IBAN).Append(TCK);
             }
             else
             {
-                Result.Append(DetailType).Append(DEBUGSEP).Append(BankCode).Append(DEBUGSEP).Append(Branchcode).Append(DEBUGSEP).Append(AccountCode).Append(DEBUGSEP).Append(Currency).Append(DEBUGSEP).Append(Amount).Append(DEBUGSEP);
+                Result.Append(DetailType).Append(DEBUGSEP).Append(BankCode).Append(DEBUGSEP).Append(BranchCode).Append(DEBUGSEP).Append(AccountCode).Append(DEBUGSEP).Append(Currency).Append(DEBUGSEP).Append(Amount).Append(DEBUGSEP);
                 Result.Append(Description).Append(DEBUGSEP).Append(CheckNo).Append(DEBUGSEP).Append(Name).Append(DEBUGSEP).Append(NotCash).Append(DEBUGSEP).Append(PaymentMethod).Append(DEBUGSEP);
                 Result.Append(TaxNo).Append(DEBUGSEP).Append(TaxAuthority).Append(DEBUGSEP).Append(Email).Append(DEBUGSEP).Append(IBAN).Append(DEBUGSEP).Append(TCK).Append(DEBUGSEP);
             }
