@@ -70,7 +70,7 @@ namespace Tests
             AnaForm Ana = AnaPencere("PRITANEX", "Ana");
             Bul<Button>(Ana, "btnAyarBilgileri").PerformClick();
             AyarBilgileriForm Form = Bul<AyarBilgileriForm>(Ana, "AyarBilgileriForm");
-            Label Sonuc = Bul<Label>(Form, "lblFirmaBilgileriFormError");
+            Label Sonuc = Bul<Label>(Form, "lblAyarBilgileriFormError");
             Bul<TextBox>(Form, "txtUserPwd2").Text = "baska";
             Bul<Button>(Form, "btnAyarBilgileriFormKaydet").PerformClick();
             Assert.Equal("'Ana Sifre' ve 'Ana Sifre Yeniden' alanlari ayni degil.", Sonuc.Text);
@@ -117,7 +117,7 @@ namespace Tests
                 Bul<TextBox>(Form, "txtAltKullaniciSifre").Text = Sifre;
                 Bul<TextBox>(Form, "txtAltKullaniciSifreTekrar").Text = Tekrar;
                 Bul<ComboBox>(Form, "cmbAltKullaniciYetki").Text = Yetki;
-                Bul<Button>(Form, "btnAliciFormKaydet").PerformClick();
+                Bul<Button>(Form, "btnAltKullaniciFormKaydet").PerformClick();
                 Application.DoEvents();
                 return Form.IsDisposed ? null : Bul<Label>(Form, "lblAltKullaniciFormError").Text;
             };

@@ -28,11 +28,11 @@ namespace CalveZa
         /// </summary>
         private void InitializeComponent()
         {
-            this.groupAlici = new System.Windows.Forms.GroupBox();
+            this.groupAltKullanici = new System.Windows.Forms.GroupBox();
             this.lblAltKullaniciFormError = new System.Windows.Forms.Label();
-            this.btnAliciFormIptal = new System.Windows.Forms.Button();
-            this.btnAliciFormKaydet = new System.Windows.Forms.Button();
-            this.tableAliciBilgisi = new System.Windows.Forms.TableLayoutPanel();
+            this.btnAltKullaniciFormIptal = new System.Windows.Forms.Button();
+            this.btnAltKullaniciFormKaydet = new System.Windows.Forms.Button();
+            this.tableAltKullaniciBilgisi = new System.Windows.Forms.TableLayoutPanel();
             this.cmbAltKullaniciDurum = new System.Windows.Forms.ComboBox();
             this.label8 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
@@ -43,28 +43,28 @@ namespace CalveZa
             this.label1 = new System.Windows.Forms.Label();
             this.txtAltKullaniciSifre = new System.Windows.Forms.TextBox();
             this.cmbAltKullaniciYetki = new System.Windows.Forms.ComboBox();
-            this.groupAlici.SuspendLayout();
-            this.tableAliciBilgisi.SuspendLayout();
+            this.groupAltKullanici.SuspendLayout();
+            this.tableAltKullaniciBilgisi.SuspendLayout();
             this.SuspendLayout();
             // 
-            // groupAlici
+            // groupAltKullanici
             // 
-            this.groupAlici.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            this.groupAltKullanici.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupAlici.BackColor = System.Drawing.Color.Transparent;
-            this.groupAlici.Controls.Add(this.lblAltKullaniciFormError);
-            this.groupAlici.Controls.Add(this.btnAliciFormIptal);
-            this.groupAlici.Controls.Add(this.btnAliciFormKaydet);
-            this.groupAlici.Controls.Add(this.tableAliciBilgisi);
-            this.groupAlici.ForeColor = System.Drawing.Color.DimGray;
-            this.groupAlici.Location = new System.Drawing.Point(0, 0);
-            this.groupAlici.Margin = new System.Windows.Forms.Padding(0);
-            this.groupAlici.Name = "groupAlici";
-            this.groupAlici.Size = new System.Drawing.Size(561, 238);
-            this.groupAlici.TabIndex = 6;
-            this.groupAlici.TabStop = false;
-            this.groupAlici.Text = "Yeni Kullanıcı";
+            this.groupAltKullanici.BackColor = System.Drawing.Color.Transparent;
+            this.groupAltKullanici.Controls.Add(this.lblAltKullaniciFormError);
+            this.groupAltKullanici.Controls.Add(this.btnAltKullaniciFormIptal);
+            this.groupAltKullanici.Controls.Add(this.btnAltKullaniciFormKaydet);
+            this.groupAltKullanici.Controls.Add(this.tableAltKullaniciBilgisi);
+            this.groupAltKullanici.ForeColor = System.Drawing.Color.DimGray;
+            this.groupAltKullanici.Location = new System.Drawing.Point(0, 0);
+            this.groupAltKullanici.Margin = new System.Windows.Forms.Padding(0);
+            this.groupAltKullanici.Name = "groupAltKullanici";
+            this.groupAltKullanici.Size = new System.Drawing.Size(561, 238);
+            this.groupAltKullanici.TabIndex = 6;
+            this.groupAltKullanici.TabStop = false;
+            this.groupAltKullanici.Text = "Yeni Kullanıcı";
             // 
             // lblAltKullaniciFormError
             // 
@@ -76,76 +76,76 @@ namespace CalveZa
             this.lblAltKullaniciFormError.Size = new System.Drawing.Size(380, 20);
             this.lblAltKullaniciFormError.TabIndex = 7;
             // 
-            // btnAliciFormIptal
+            // btnAltKullaniciFormIptal
             // 
-            this.btnAliciFormIptal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAliciFormIptal.BackColor = System.Drawing.Color.Transparent;
-            this.btnAliciFormIptal.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnAliciFormIptal.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
-            this.btnAliciFormIptal.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
-            this.btnAliciFormIptal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnAliciFormIptal.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.btnAliciFormIptal.ForeColor = System.Drawing.Color.Black;
-            this.btnAliciFormIptal.Image = global::CalveZa.Properties.Resources._01;
-            this.btnAliciFormIptal.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnAliciFormIptal.Location = new System.Drawing.Point(488, 200);
-            this.btnAliciFormIptal.Name = "btnAliciFormIptal";
-            this.btnAliciFormIptal.Size = new System.Drawing.Size(67, 32);
-            this.btnAliciFormIptal.TabIndex = 7;
-            this.btnAliciFormIptal.Text = "İ&ptal";
-            this.btnAliciFormIptal.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAliciFormIptal.UseVisualStyleBackColor = false;
-            this.btnAliciFormIptal.Click += new System.EventHandler(this.btnAliciFormIptal_Click);
+            this.btnAltKullaniciFormIptal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAltKullaniciFormIptal.BackColor = System.Drawing.Color.Transparent;
+            this.btnAltKullaniciFormIptal.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnAltKullaniciFormIptal.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
+            this.btnAltKullaniciFormIptal.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
+            this.btnAltKullaniciFormIptal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAltKullaniciFormIptal.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.btnAltKullaniciFormIptal.ForeColor = System.Drawing.Color.Black;
+            this.btnAltKullaniciFormIptal.Image = global::CalveZa.Properties.Resources._01;
+            this.btnAltKullaniciFormIptal.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAltKullaniciFormIptal.Location = new System.Drawing.Point(488, 200);
+            this.btnAltKullaniciFormIptal.Name = "btnAltKullaniciFormIptal";
+            this.btnAltKullaniciFormIptal.Size = new System.Drawing.Size(67, 32);
+            this.btnAltKullaniciFormIptal.TabIndex = 7;
+            this.btnAltKullaniciFormIptal.Text = "İ&ptal";
+            this.btnAltKullaniciFormIptal.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnAltKullaniciFormIptal.UseVisualStyleBackColor = false;
+            this.btnAltKullaniciFormIptal.Click += new System.EventHandler(this.btnAltKullaniciFormIptal_Click);
             // 
-            // btnAliciFormKaydet
+            // btnAltKullaniciFormKaydet
             // 
-            this.btnAliciFormKaydet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAliciFormKaydet.BackColor = System.Drawing.Color.Transparent;
-            this.btnAliciFormKaydet.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnAliciFormKaydet.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
-            this.btnAliciFormKaydet.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
-            this.btnAliciFormKaydet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnAliciFormKaydet.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.btnAliciFormKaydet.ForeColor = System.Drawing.Color.Black;
-            this.btnAliciFormKaydet.Image = global::CalveZa.Properties.Resources._021;
-            this.btnAliciFormKaydet.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnAliciFormKaydet.Location = new System.Drawing.Point(392, 200);
-            this.btnAliciFormKaydet.Name = "btnAliciFormKaydet";
-            this.btnAliciFormKaydet.Size = new System.Drawing.Size(90, 32);
-            this.btnAliciFormKaydet.TabIndex = 6;
-            this.btnAliciFormKaydet.Text = "&Kaydet";
-            this.btnAliciFormKaydet.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAliciFormKaydet.UseVisualStyleBackColor = false;
-            this.btnAliciFormKaydet.Click += new System.EventHandler(this.btnAliciFormKaydet_Click);
+            this.btnAltKullaniciFormKaydet.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnAltKullaniciFormKaydet.BackColor = System.Drawing.Color.Transparent;
+            this.btnAltKullaniciFormKaydet.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnAltKullaniciFormKaydet.FlatAppearance.MouseDownBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
+            this.btnAltKullaniciFormKaydet.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(172)))), ((int)(((byte)(213)))), ((int)(((byte)(232)))));
+            this.btnAltKullaniciFormKaydet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAltKullaniciFormKaydet.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.btnAltKullaniciFormKaydet.ForeColor = System.Drawing.Color.Black;
+            this.btnAltKullaniciFormKaydet.Image = global::CalveZa.Properties.Resources._021;
+            this.btnAltKullaniciFormKaydet.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAltKullaniciFormKaydet.Location = new System.Drawing.Point(392, 200);
+            this.btnAltKullaniciFormKaydet.Name = "btnAltKullaniciFormKaydet";
+            this.btnAltKullaniciFormKaydet.Size = new System.Drawing.Size(90, 32);
+            this.btnAltKullaniciFormKaydet.TabIndex = 6;
+            this.btnAltKullaniciFormKaydet.Text = "&Kaydet";
+            this.btnAltKullaniciFormKaydet.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnAltKullaniciFormKaydet.UseVisualStyleBackColor = false;
+            this.btnAltKullaniciFormKaydet.Click += new System.EventHandler(this.btnAltKullaniciFormKaydet_Click);
             // 
-            // tableAliciBilgisi
+            // tableAltKullaniciBilgisi
             // 
-            this.tableAliciBilgisi.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.tableAltKullaniciBilgisi.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.tableAliciBilgisi.ColumnCount = 2;
-            this.tableAliciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
-            this.tableAliciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.Controls.Add(this.cmbAltKullaniciDurum, 1, 4);
-            this.tableAliciBilgisi.Controls.Add(this.label8, 0, 4);
-            this.tableAliciBilgisi.Controls.Add(this.label7, 0, 3);
-            this.tableAliciBilgisi.Controls.Add(this.label6, 0, 1);
-            this.tableAliciBilgisi.Controls.Add(this.txtAltKullaniciAdi, 1, 0);
-            this.tableAliciBilgisi.Controls.Add(this.label4, 0, 0);
-            this.tableAliciBilgisi.Controls.Add(this.txtAltKullaniciSifreTekrar, 1, 3);
-            this.tableAliciBilgisi.Controls.Add(this.label1, 0, 2);
-            this.tableAliciBilgisi.Controls.Add(this.txtAltKullaniciSifre, 1, 2);
-            this.tableAliciBilgisi.Controls.Add(this.cmbAltKullaniciYetki, 1, 1);
-            this.tableAliciBilgisi.ForeColor = System.Drawing.Color.Black;
-            this.tableAliciBilgisi.Location = new System.Drawing.Point(6, 19);
-            this.tableAliciBilgisi.Name = "tableAliciBilgisi";
-            this.tableAliciBilgisi.RowCount = 5;
-            this.tableAliciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-            this.tableAliciBilgisi.Size = new System.Drawing.Size(549, 175);
-            this.tableAliciBilgisi.TabIndex = 0;
+            this.tableAltKullaniciBilgisi.ColumnCount = 2;
+            this.tableAltKullaniciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
+            this.tableAltKullaniciBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.Controls.Add(this.cmbAltKullaniciDurum, 1, 4);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.label8, 0, 4);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.label7, 0, 3);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.label6, 0, 1);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.txtAltKullaniciAdi, 1, 0);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.label4, 0, 0);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.txtAltKullaniciSifreTekrar, 1, 3);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.label1, 0, 2);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.txtAltKullaniciSifre, 1, 2);
+            this.tableAltKullaniciBilgisi.Controls.Add(this.cmbAltKullaniciYetki, 1, 1);
+            this.tableAltKullaniciBilgisi.ForeColor = System.Drawing.Color.Black;
+            this.tableAltKullaniciBilgisi.Location = new System.Drawing.Point(6, 19);
+            this.tableAltKullaniciBilgisi.Name = "tableAltKullaniciBilgisi";
+            this.tableAltKullaniciBilgisi.RowCount = 5;
+            this.tableAltKullaniciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableAltKullaniciBilgisi.Size = new System.Drawing.Size(549, 175);
+            this.tableAltKullaniciBilgisi.TabIndex = 0;
             // 
             // cmbAltKullaniciDurum
             // 
@@ -275,23 +275,23 @@ namespace CalveZa
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Transparent;
-            this.Controls.Add(this.groupAlici);
+            this.Controls.Add(this.groupAltKullanici);
             this.Name = "AltKullaniciForm";
             this.Size = new System.Drawing.Size(561, 238);
             this.Load += new System.EventHandler(this.AltKullaniciForm_Load);
-            this.groupAlici.ResumeLayout(false);
-            this.tableAliciBilgisi.ResumeLayout(false);
-            this.tableAliciBilgisi.PerformLayout();
+            this.groupAltKullanici.ResumeLayout(false);
+            this.tableAltKullaniciBilgisi.ResumeLayout(false);
+            this.tableAltKullaniciBilgisi.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.GroupBox groupAlici;
-        private System.Windows.Forms.Button btnAliciFormIptal;
-        private System.Windows.Forms.Button btnAliciFormKaydet;
-        private System.Windows.Forms.TableLayoutPanel tableAliciBilgisi;
+        private System.Windows.Forms.GroupBox groupAltKullanici;
+        private System.Windows.Forms.Button btnAltKullaniciFormIptal;
+        private System.Windows.Forms.Button btnAltKullaniciFormKaydet;
+        private System.Windows.Forms.TableLayoutPanel tableAltKullaniciBilgisi;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label6;

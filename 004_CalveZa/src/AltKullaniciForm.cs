@@ -31,7 +31,7 @@ namespace CalveZa
             this.Kullanici = Kullanici;
             InitializeComponent();
 
-            groupAlici.Text = "Kullanıcı Düzeltme";
+            groupAltKullanici.Text = "Kullanıcı Düzeltme";
             txtAltKullaniciAdi.Text = Kullanici.Name;
             cmbAltKullaniciYetki.Text = Kullanici.Type;
             cmbAltKullaniciDurum.Text = Kullanici.StatusText;
@@ -72,7 +72,7 @@ namespace CalveZa
 
         #region Control Events
 
-        private void btnAliciFormKaydet_Click(object sender, EventArgs e)
+        private void btnAltKullaniciFormKaydet_Click(object sender, EventArgs e)
         {
             Kullanici Kullanici = Validation();
 
@@ -104,7 +104,7 @@ namespace CalveZa
             // can save or cancel.
             ProcessComplete(sender, new ProcessEventArgs(true));
         }
-        private void btnAliciFormIptal_Click(object sender, EventArgs e)
+        private void btnAltKullaniciFormIptal_Click(object sender, EventArgs e)
         {
             if (!DataChanged)
             {
@@ -126,7 +126,7 @@ namespace CalveZa
                 // Marking the key handled keeps Enter from reaching the control, so Enter in any
                 // field submits the form the same way as the save button.
                 e.Handled = true;
-                btnAliciFormKaydet.PerformClick();
+                btnAltKullaniciFormKaydet.PerformClick();
             }
         }
         private void TextChanged(object sender, EventArgs e)

@@ -28,7 +28,7 @@ namespace CalveZa
 	/// </summary>
 	private void InitializeComponent()
 	{
-			this.tableFirmaBilgisi = new System.Windows.Forms.TableLayoutPanel();
+			this.tableFtpBilgisi = new System.Windows.Forms.TableLayoutPanel();
 			this.labelFtpPort = new System.Windows.Forms.Label();
 			this.txtFtpPort = new System.Windows.Forms.TextBox();
 			this.labelFtpAcik = new System.Windows.Forms.Label();
@@ -36,9 +36,9 @@ namespace CalveZa
 			this.labelFtpTipi = new System.Windows.Forms.Label();
 			this.txtFtpServer = new System.Windows.Forms.TextBox();
 			this.labelFtpServer = new System.Windows.Forms.Label();
-			this.labelHesapDurum = new System.Windows.Forms.Label();
+			this.labelFtpUser = new System.Windows.Forms.Label();
 			this.cmbFtpTipi = new System.Windows.Forms.ComboBox();
-			this.labelMusteriKodu = new System.Windows.Forms.Label();
+			this.labelFtpPass = new System.Windows.Forms.Label();
 			this.txtFtpPass = new System.Windows.Forms.TextBox();
 			this.chkFtpAcik = new System.Windows.Forms.CheckBox();
 			this.groupFTP = new System.Windows.Forms.GroupBox();
@@ -52,7 +52,7 @@ namespace CalveZa
 			this.txtUserPwd2 = new System.Windows.Forms.TextBox();
 			this.grpAction = new System.Windows.Forms.GroupBox();
 			this.btnAyarBilgileriFormTest = new System.Windows.Forms.Button();
-			this.lblFirmaBilgileriFormError = new System.Windows.Forms.Label();
+			this.lblAyarBilgileriFormError = new System.Windows.Forms.Label();
 			this.btnAyarBilgileriFormIptal = new System.Windows.Forms.Button();
 			this.btnAyarBilgileriFormKaydet = new System.Windows.Forms.Button();
 			this.groupProxy = new System.Windows.Forms.GroupBox();
@@ -69,7 +69,7 @@ namespace CalveZa
 			this.label6 = new System.Windows.Forms.Label();
 			this.txtProxyPass = new System.Windows.Forms.TextBox();
 			this.chkProxyAcik = new System.Windows.Forms.CheckBox();
-			this.tableFirmaBilgisi.SuspendLayout();
+			this.tableFtpBilgisi.SuspendLayout();
 			this.groupFTP.SuspendLayout();
 			this.groupSifre.SuspendLayout();
 			this.tableLayoutPanel1.SuspendLayout();
@@ -78,39 +78,39 @@ namespace CalveZa
 			this.tableLayoutPanel2.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// tableFirmaBilgisi
+			// tableFtpBilgisi
 			// 
-			this.tableFirmaBilgisi.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.tableFtpBilgisi.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tableFirmaBilgisi.ColumnCount = 3;
-			this.tableFirmaBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
-			this.tableFirmaBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-			this.tableFirmaBilgisi.Controls.Add(this.labelFtpPort, 0, 3);
-			this.tableFirmaBilgisi.Controls.Add(this.txtFtpPort, 1, 3);
-			this.tableFirmaBilgisi.Controls.Add(this.labelFtpAcik, 0, 0);
-			this.tableFirmaBilgisi.Controls.Add(this.txtFtpUser, 1, 4);
-			this.tableFirmaBilgisi.Controls.Add(this.labelFtpTipi, 0, 1);
-			this.tableFirmaBilgisi.Controls.Add(this.txtFtpServer, 1, 2);
-			this.tableFirmaBilgisi.Controls.Add(this.labelFtpServer, 0, 2);
-			this.tableFirmaBilgisi.Controls.Add(this.labelHesapDurum, 0, 4);
-			this.tableFirmaBilgisi.Controls.Add(this.cmbFtpTipi, 1, 1);
-			this.tableFirmaBilgisi.Controls.Add(this.labelMusteriKodu, 0, 5);
-			this.tableFirmaBilgisi.Controls.Add(this.txtFtpPass, 1, 5);
-			this.tableFirmaBilgisi.Controls.Add(this.chkFtpAcik, 1, 0);
-			this.tableFirmaBilgisi.ForeColor = System.Drawing.Color.Black;
-			this.tableFirmaBilgisi.Location = new System.Drawing.Point(6, 19);
-			this.tableFirmaBilgisi.Name = "tableFirmaBilgisi";
-			this.tableFirmaBilgisi.RowCount = 6;
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
-			this.tableFirmaBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-			this.tableFirmaBilgisi.Size = new System.Drawing.Size(549, 212);
-			this.tableFirmaBilgisi.TabIndex = 0;
+			this.tableFtpBilgisi.ColumnCount = 3;
+			this.tableFtpBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 180F));
+			this.tableFtpBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpPort, 0, 3);
+			this.tableFtpBilgisi.Controls.Add(this.txtFtpPort, 1, 3);
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpAcik, 0, 0);
+			this.tableFtpBilgisi.Controls.Add(this.txtFtpUser, 1, 4);
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpTipi, 0, 1);
+			this.tableFtpBilgisi.Controls.Add(this.txtFtpServer, 1, 2);
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpServer, 0, 2);
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpUser, 0, 4);
+			this.tableFtpBilgisi.Controls.Add(this.cmbFtpTipi, 1, 1);
+			this.tableFtpBilgisi.Controls.Add(this.labelFtpPass, 0, 5);
+			this.tableFtpBilgisi.Controls.Add(this.txtFtpPass, 1, 5);
+			this.tableFtpBilgisi.Controls.Add(this.chkFtpAcik, 1, 0);
+			this.tableFtpBilgisi.ForeColor = System.Drawing.Color.Black;
+			this.tableFtpBilgisi.Location = new System.Drawing.Point(6, 19);
+			this.tableFtpBilgisi.Name = "tableFtpBilgisi";
+			this.tableFtpBilgisi.RowCount = 6;
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+			this.tableFtpBilgisi.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+			this.tableFtpBilgisi.Size = new System.Drawing.Size(549, 212);
+			this.tableFtpBilgisi.TabIndex = 0;
 			// 
 			// labelFtpPort
 			// 
@@ -126,7 +126,7 @@ namespace CalveZa
 			// 
 			this.txtFtpPort.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tableFirmaBilgisi.SetColumnSpan(this.txtFtpPort, 2);
+			this.tableFtpBilgisi.SetColumnSpan(this.txtFtpPort, 2);
 			this.txtFtpPort.Location = new System.Drawing.Point(183, 108);
 			this.txtFtpPort.MaxLength = 25;
 			this.txtFtpPort.Name = "txtFtpPort";
@@ -147,7 +147,7 @@ namespace CalveZa
 			// 
 			this.txtFtpUser.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tableFirmaBilgisi.SetColumnSpan(this.txtFtpUser, 2);
+			this.tableFtpBilgisi.SetColumnSpan(this.txtFtpUser, 2);
 			this.txtFtpUser.Location = new System.Drawing.Point(183, 143);
 			this.txtFtpUser.MaxLength = 25;
 			this.txtFtpUser.Name = "txtFtpUser";
@@ -168,7 +168,7 @@ namespace CalveZa
 			// 
 			this.txtFtpServer.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tableFirmaBilgisi.SetColumnSpan(this.txtFtpServer, 2);
+			this.tableFtpBilgisi.SetColumnSpan(this.txtFtpServer, 2);
 			this.txtFtpServer.Location = new System.Drawing.Point(183, 73);
 			this.txtFtpServer.MaxLength = 25;
 			this.txtFtpServer.Name = "txtFtpServer";
@@ -187,15 +187,15 @@ namespace CalveZa
 			this.labelFtpServer.Text = "Sunucu Adresi";
 			this.labelFtpServer.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// labelHesapDurum
+			// labelFtpUser
 			// 
-			this.labelHesapDurum.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.labelHesapDurum.Location = new System.Drawing.Point(3, 140);
-			this.labelHesapDurum.Name = "labelHesapDurum";
-			this.labelHesapDurum.Size = new System.Drawing.Size(174, 35);
-			this.labelHesapDurum.TabIndex = 36;
-			this.labelHesapDurum.Text = "Kullanici";
-			this.labelHesapDurum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.labelFtpUser.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.labelFtpUser.Location = new System.Drawing.Point(3, 140);
+			this.labelFtpUser.Name = "labelFtpUser";
+			this.labelFtpUser.Size = new System.Drawing.Size(174, 35);
+			this.labelFtpUser.TabIndex = 36;
+			this.labelFtpUser.Text = "Kullanici";
+			this.labelFtpUser.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cmbFtpTipi
 			// 
@@ -203,7 +203,7 @@ namespace CalveZa
 			| System.Windows.Forms.AnchorStyles.Right)));
 			this.cmbFtpTipi.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
 			this.cmbFtpTipi.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-			this.tableFirmaBilgisi.SetColumnSpan(this.cmbFtpTipi, 2);
+			this.tableFtpBilgisi.SetColumnSpan(this.cmbFtpTipi, 2);
 			this.cmbFtpTipi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbFtpTipi.FormattingEnabled = true;
 			this.cmbFtpTipi.Items.AddRange(new object[] {
@@ -215,21 +215,21 @@ namespace CalveZa
 			this.cmbFtpTipi.TabIndex = 4;
 			this.cmbFtpTipi.SelectedIndexChanged += new System.EventHandler(this.cmbFtpTipi_SelectedIndexChanged);
 			// 
-			// labelMusteriKodu
+			// labelFtpPass
 			// 
-			this.labelMusteriKodu.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.labelMusteriKodu.Location = new System.Drawing.Point(3, 175);
-			this.labelMusteriKodu.Name = "labelMusteriKodu";
-			this.labelMusteriKodu.Size = new System.Drawing.Size(174, 37);
-			this.labelMusteriKodu.TabIndex = 42;
-			this.labelMusteriKodu.Text = "Sifre";
-			this.labelMusteriKodu.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.labelFtpPass.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.labelFtpPass.Location = new System.Drawing.Point(3, 175);
+			this.labelFtpPass.Name = "labelFtpPass";
+			this.labelFtpPass.Size = new System.Drawing.Size(174, 37);
+			this.labelFtpPass.TabIndex = 42;
+			this.labelFtpPass.Text = "Sifre";
+			this.labelFtpPass.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// txtFtpPass
 			// 
 			this.txtFtpPass.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.tableFirmaBilgisi.SetColumnSpan(this.txtFtpPass, 2);
+			this.tableFtpBilgisi.SetColumnSpan(this.txtFtpPass, 2);
 			this.txtFtpPass.Location = new System.Drawing.Point(183, 178);
 			this.txtFtpPass.MaxLength = 25;
 			this.txtFtpPass.Name = "txtFtpPass";
@@ -254,7 +254,7 @@ namespace CalveZa
 			// groupFTP
 			// 
 			this.groupFTP.BackColor = System.Drawing.Color.Transparent;
-			this.groupFTP.Controls.Add(this.tableFirmaBilgisi);
+			this.groupFTP.Controls.Add(this.tableFtpBilgisi);
 			this.groupFTP.ForeColor = System.Drawing.Color.DimGray;
 			this.groupFTP.Location = new System.Drawing.Point(0, 146);
 			this.groupFTP.Margin = new System.Windows.Forms.Padding(0);
@@ -372,7 +372,7 @@ namespace CalveZa
 			// 
 			this.grpAction.BackColor = System.Drawing.Color.Transparent;
 			this.grpAction.Controls.Add(this.btnAyarBilgileriFormTest);
-			this.grpAction.Controls.Add(this.lblFirmaBilgileriFormError);
+			this.grpAction.Controls.Add(this.lblAyarBilgileriFormError);
 			this.grpAction.Controls.Add(this.btnAyarBilgileriFormIptal);
 			this.grpAction.Controls.Add(this.btnAyarBilgileriFormKaydet);
 			this.grpAction.ForeColor = System.Drawing.Color.DimGray;
@@ -404,15 +404,15 @@ namespace CalveZa
 			this.btnAyarBilgileriFormTest.UseVisualStyleBackColor = false;
 			this.btnAyarBilgileriFormTest.Click += new System.EventHandler(this.btnAyarBilgileriFormTest_Click);
 			// 
-			// lblFirmaBilgileriFormError
+			// lblAyarBilgileriFormError
 			// 
-			this.lblFirmaBilgileriFormError.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.lblAyarBilgileriFormError.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.lblFirmaBilgileriFormError.ForeColor = System.Drawing.Color.Red;
-			this.lblFirmaBilgileriFormError.Location = new System.Drawing.Point(7, 19);
-			this.lblFirmaBilgileriFormError.Name = "lblFirmaBilgileriFormError";
-			this.lblFirmaBilgileriFormError.Size = new System.Drawing.Size(270, 55);
-			this.lblFirmaBilgileriFormError.TabIndex = 40;
+			this.lblAyarBilgileriFormError.ForeColor = System.Drawing.Color.Red;
+			this.lblAyarBilgileriFormError.Location = new System.Drawing.Point(7, 19);
+			this.lblAyarBilgileriFormError.Name = "lblAyarBilgileriFormError";
+			this.lblAyarBilgileriFormError.Size = new System.Drawing.Size(270, 55);
+			this.lblAyarBilgileriFormError.TabIndex = 40;
 			// 
 			// btnAyarBilgileriFormIptal
 			// 
@@ -650,8 +650,8 @@ namespace CalveZa
 			this.Controls.Add(this.groupSifre);
 			this.Name = "AyarBilgileriForm";
 			this.Size = new System.Drawing.Size(572, 826);
-			this.tableFirmaBilgisi.ResumeLayout(false);
-			this.tableFirmaBilgisi.PerformLayout();
+			this.tableFtpBilgisi.ResumeLayout(false);
+			this.tableFtpBilgisi.PerformLayout();
 			this.groupFTP.ResumeLayout(false);
 			this.groupSifre.ResumeLayout(false);
 			this.tableLayoutPanel1.ResumeLayout(false);
@@ -664,14 +664,14 @@ namespace CalveZa
 	}
 	#endregion
 
-	private System.Windows.Forms.TableLayoutPanel tableFirmaBilgisi;
+	private System.Windows.Forms.TableLayoutPanel tableFtpBilgisi;
 	private System.Windows.Forms.TextBox txtFtpUser;
 	private System.Windows.Forms.Label labelFtpTipi;
 	private System.Windows.Forms.TextBox txtFtpServer;
 	private System.Windows.Forms.Label labelFtpServer;
-	private System.Windows.Forms.Label labelHesapDurum;
+	private System.Windows.Forms.Label labelFtpUser;
 	private System.Windows.Forms.ComboBox cmbFtpTipi;
-	private System.Windows.Forms.Label labelMusteriKodu;
+	private System.Windows.Forms.Label labelFtpPass;
 	private System.Windows.Forms.TextBox txtFtpPass;
 	private System.Windows.Forms.GroupBox groupFTP;
 	private System.Windows.Forms.GroupBox groupSifre;
@@ -682,7 +682,7 @@ namespace CalveZa
 	private System.Windows.Forms.TextBox txtUserPwd2;
 	private System.Windows.Forms.GroupBox grpAction;
 	private System.Windows.Forms.Button btnAyarBilgileriFormTest;
-	private System.Windows.Forms.Label lblFirmaBilgileriFormError;
+	private System.Windows.Forms.Label lblAyarBilgileriFormError;
 	private System.Windows.Forms.Button btnAyarBilgileriFormIptal;
 	private System.Windows.Forms.Button btnAyarBilgileriFormKaydet;
 	private System.Windows.Forms.Label labelFtpPort;

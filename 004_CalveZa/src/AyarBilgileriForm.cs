@@ -36,14 +36,14 @@ namespace CalveZa
 			this.txtUserPwd1.Text		= Data.Ayarlar[Ayarlar.KEY_USER_PASWD];
 			this.txtUserPwd2.Text		= Data.Ayarlar[Ayarlar.KEY_USER_PASWD];
 
-			this.chkFtpAcik.Checked		= Data.Ayarlar[Ayarlar.KEY_FTP_ENABLED].Equals("1") ? true : false;
+			this.chkFtpAcik.Checked		= Data.Ayarlar[Ayarlar.KEY_FTP_ENABLED].Equals("1");
 			this.cmbFtpTipi.Text		= Data.Ayarlar[Ayarlar.KEY_FTP_TYPE];
 			this.txtFtpServer.Text		= Data.Ayarlar[Ayarlar.KEY_FTP_HOST];
 			this.txtFtpPort.Text		= Data.Ayarlar[Ayarlar.KEY_FTP_PORT];
 			this.txtFtpUser.Text		= Data.Ayarlar[Ayarlar.KEY_FTP_USER];
 			this.txtFtpPass.Text		= Data.Ayarlar[Ayarlar.KEY_FTP_PSWD];
 
-			this.chkProxyAcik.Checked	= Data.Ayarlar[Ayarlar.KEY_PROXY_ENABLED].Equals("1") ? true : false;
+			this.chkProxyAcik.Checked	= Data.Ayarlar[Ayarlar.KEY_PROXY_ENABLED].Equals("1");
 			this.cmbProxyTipi.Text		= Data.Ayarlar[Ayarlar.KEY_PROXY_TYPE];
 			this.txtProxyServer.Text	= Data.Ayarlar[Ayarlar.KEY_PROXY_HOST];
 			this.txtProxyPort.Text		= Data.Ayarlar[Ayarlar.KEY_PROXY_PORT];
@@ -166,13 +166,13 @@ namespace CalveZa
 						ftp.proxyPass		= this.txtProxyPass.Text;
 					}
 
-					lblFirmaBilgileriFormError.Text = ftp.Connect();
+					lblAyarBilgileriFormError.Text = ftp.Connect();
 
-					if(lblFirmaBilgileriFormError.Text != null && lblFirmaBilgileriFormError.Text.Equals(FtpUtil.ACTION_COMPLETED))
-						lblFirmaBilgileriFormError.Text = "FTP baglantisi basarili. Eger kaydetmediyseniz, ayarlari kaydetmeyi unutmayiniz!";
+					if(lblAyarBilgileriFormError.Text != null && lblAyarBilgileriFormError.Text.Equals(FtpUtil.ACTION_COMPLETED))
+						lblAyarBilgileriFormError.Text = "FTP baglantisi basarili. Eger kaydetmediyseniz, ayarlari kaydetmeyi unutmayiniz!";
 				}
 				else
-					lblFirmaBilgileriFormError.Text = "FTP devre disi. Test yapilmadi.";
+					lblAyarBilgileriFormError.Text = "FTP devre disi. Test yapilmadi.";
 			}
 			else
 			{
@@ -366,16 +366,16 @@ namespace CalveZa
 
 		private bool Validation()
 		{
-			this.lblFirmaBilgileriFormError.Text = "";
+			this.lblAyarBilgileriFormError.Text = "";
 
 			if(this.txtUserPwd1.Text == null || this.txtUserPwd1.Text.Trim().Equals(""))
 			{
-				this.lblFirmaBilgileriFormError.Text = "Ana sifre bos olamaz.";
+				this.lblAyarBilgileriFormError.Text = "Ana sifre bos olamaz.";
 				return false;
 			}
 			else if(!this.txtUserPwd1.Text.Equals(this.txtUserPwd2.Text))
 			{
-				this.lblFirmaBilgileriFormError.Text = "'Ana Sifre' ve 'Ana Sifre Yeniden' alanlari ayni degil.";
+				this.lblAyarBilgileriFormError.Text = "'Ana Sifre' ve 'Ana Sifre Yeniden' alanlari ayni degil.";
 				return false;
 			}
 			else
@@ -384,27 +384,27 @@ namespace CalveZa
 				{
 					if(this.cmbFtpTipi.Text == null || this.cmbFtpTipi.Text.Trim().Equals(""))
 					{
-						this.lblFirmaBilgileriFormError.Text = "FTP Tipi zorunludur. Bankamizin standardi STFP dir.";
+						this.lblAyarBilgileriFormError.Text = "FTP Tipi zorunludur. Bankamizin standardi STFP dir.";
 						return false;
 					}
 					else if(this.txtFtpServer.Text == null || this.txtFtpServer.Text.Trim().Equals(""))
 					{
-						this.lblFirmaBilgileriFormError.Text = "Sunucu Adresi zorunludur. Subenizden ogrenebilirsiniz.";
+						this.lblAyarBilgileriFormError.Text = "Sunucu Adresi zorunludur. Subenizden ogrenebilirsiniz.";
 						return false;
 					}
 					else if(this.txtFtpPort.Text == null || this.txtFtpServer.Text.Trim().Equals("") || !IsNumeric(this.txtFtpPort.Text.Trim()))
 					{
-						this.lblFirmaBilgileriFormError.Text = "Sunucu Port zorunludur. SFTP icin 22, FTP icin 21 girebilirsiniz.";
+						this.lblAyarBilgileriFormError.Text = "Sunucu Port zorunludur. SFTP icin 22, FTP icin 21 girebilirsiniz.";
 						return false;
 					}
 					else if(this.txtFtpUser.Text == null || this.txtFtpUser.Text.Trim().Equals(""))
 					{
-						this.lblFirmaBilgileriFormError.Text = "FTP Kullanici zorunludur. Subenizden ogrenebilirsiniz.";
+						this.lblAyarBilgileriFormError.Text = "FTP Kullanici zorunludur. Subenizden ogrenebilirsiniz.";
 						return false;
 					}
 					else if(this.txtFtpPass.Text == null || this.txtFtpPass.Text.Trim().Equals(""))
 					{
-						this.lblFirmaBilgileriFormError.Text = "FTP Sifre zorunludur. Subenizden ogrenebilirsiniz.";
+						this.lblAyarBilgileriFormError.Text = "FTP Sifre zorunludur. Subenizden ogrenebilirsiniz.";
 						return false;
 					}
 				}

@@ -57,8 +57,7 @@ namespace CalveZa
         bool IsMouseOver = false;
         protected override void OnPaint(PaintEventArgs e)
         {
-            var tmpOpacity = (Parent as Form).Opacity;
-            int Opacity = (int)((tmpOpacity) * 255);
+            int Opacity = (int)((Parent as Form).Opacity * 255);
 
             // Background
             Rectangle rect = new Rectangle(0, 0, this.ClientRectangle.Width - 1, this.ClientRectangle.Height - 1);

@@ -363,7 +363,7 @@ namespace CalveZa
             if (Multiple)
             {
                 bool ayniParaBirimi = true;
-                bool dtime = true;
+                bool tarihUygun = true;
                 string Doviz = "";
 
                 bool sameAcc = true;
@@ -385,7 +385,7 @@ namespace CalveZa
                     }
                     if ((item as Islem).Tarih < today)
                     {
-                        dtime = false;
+                        tarihUygun = false;
                         break;
                     }
                     if ((item as Islem).GonderenAdi == null || (item as Islem).GonderenAdi.Equals(""))
@@ -404,7 +404,7 @@ namespace CalveZa
                     MessageBox.Show("Seçilen işlemler aynı para biriminden değil.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                else if (!dtime)
+                else if (!tarihUygun)
                 {
                     MessageBox.Show("İşlem tarihi bugünden önce olan işlemler için talimat dosyası  oluşturulamaz.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -495,7 +495,7 @@ namespace CalveZa
         private void listEftHavaleIslemleri_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool isSelected = (listEftHavaleIslemleri.SelectedObject != null);
-            bool mutiSelected = (listEftHavaleIslemleri.SelectedObjects != null && listEftHavaleIslemleri.SelectedObjects.Count > 1);
+            bool multiSelected = (listEftHavaleIslemleri.SelectedObjects != null && listEftHavaleIslemleri.SelectedObjects.Count > 1);
             // Both flags start true so a selection with no rows enables nothing. With a mixed
             // multi-selection both end false, which disables edit, approve, delete and the written
             // instruction.
@@ -506,7 +506,7 @@ namespace CalveZa
                 Onaylanmamis = (listEftHavaleIslemleri.SelectedObject as Islem).DurumText == "Onaylanmamış";
                 Onaylanmis = !Onaylanmamis;
             }
-            else if (mutiSelected)
+            else if (multiSelected)
             {
                 foreach (object selitem in listEftHavaleIslemleri.SelectedObjects)
                 {
@@ -517,13 +517,13 @@ namespace CalveZa
             // True when the selection is all approved or all unapproved.
             bool buttonEnabled = Onaylanmis || Onaylanmamis;
             // Approval is offered only to users of type "Tam".
-            bool adminButton = Data.Kullanicilar.Kullanici.Type == "Tam";
+            bool tamYetkili = Data.Kullanicilar.Kullanici.Type == "Tam";
             // Editing needs exactly one unapproved row.
             btnEFTHavaleDuzenleme.Enabled = isSelected & Onaylanmamis;
-            btnEFTHavaleOnayla.Enabled = (isSelected | mutiSelected) & adminButton & Onaylanmamis;
-            btnEFTHavaleExcelAktar.Enabled = (isSelected | mutiSelected) & buttonEnabled;
-            btnEFTHavaleSilme.Enabled = (isSelected | mutiSelected) & Onaylanmamis;
-            btnEFTHavaleKopyala.Enabled = isSelected | mutiSelected;
+            btnEFTHavaleOnayla.Enabled = (isSelected | multiSelected) & tamYetkili & Onaylanmamis;
+            btnEFTHavaleExcelAktar.Enabled = (isSelected | multiSelected) & buttonEnabled;
+            btnEFTHavaleSilme.Enabled = (isSelected | multiSelected) & Onaylanmamis;
+            btnEFTHavaleKopyala.Enabled = isSelected | multiSelected;
             // While the select-all box is pushing its own state into the rows, it must not be
             // overwritten from here, or the loop in checkHepsiniSec_CheckedChanged would fight it
             // mid-way. Otherwise the box is ticked only when every visible row is selected.

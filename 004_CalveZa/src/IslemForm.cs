@@ -275,7 +275,7 @@ namespace CalveZa
 
 
 
-        public static string getDecimalSeperator()
+        public static string getDecimalSeparator()
         {
             char sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray()[0];
             return sep.ToString();

@@ -274,13 +274,13 @@ namespace CalveZa
                     }
                 }
 
-                long _IP = 0;
-                byte[] _BYTE_IP = SendIp.GetAddressBytes();
-                _IP += 256L * 256 * 256 * _BYTE_IP[0];
-                _IP += 256 * 256 * _BYTE_IP[1];
-                _IP += 256 * _BYTE_IP[2];
-                _IP += _BYTE_IP[3];
-                return _IP;
+                long Ip = 0;
+                byte[] IpBytes = SendIp.GetAddressBytes();
+                Ip += 256L * 256 * 256 * IpBytes[0];
+                Ip += 256 * 256 * IpBytes[1];
+                Ip += 256 * IpBytes[2];
+                Ip += IpBytes[3];
+                return Ip;
             }
         }
 

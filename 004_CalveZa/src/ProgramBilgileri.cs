@@ -10,7 +10,7 @@ namespace CalveZa
 {
     public partial class ProgramBilgileri : Form
     {
-        string iistr;
+        string Imza;
 
         private int Counter = 0;
         public ProgramBilgileri()
@@ -40,7 +40,7 @@ namespace CalveZa
             if (Data.Islemler == null) LanratraXmlSerializable.Load<Islemler>(ref Data.Islemler);
             if (Data.Kullanicilar == null) LanratraXmlSerializable.Load<Kullanicilar>(ref Data.Kullanicilar);
 
-            string transfer = string.Format("Mevcut Sürüm: {0}\r\nProgram Son Güncelleme: {1:dd'/'MM'/'yyyy}\r\nVeri Son Güncelleme: {2:dd'/'MM'/'yyyy}\r\n\r\nİşleme açık {3} hesabınız bulunmaktadır.\r\nSistemde {4} banka, {5} şube, {6} vergi dairesi,\r\n{7} alıcı, {8} alt kullanıcı, {9} onaylanmış \r\n{10} onaylanmamış toplam {11} işlem kayıtlıdır.",
+            string bilgi = string.Format("Mevcut Sürüm: {0}\r\nProgram Son Güncelleme: {1:dd'/'MM'/'yyyy}\r\nVeri Son Güncelleme: {2:dd'/'MM'/'yyyy}\r\n\r\nİşleme açık {3} hesabınız bulunmaktadır.\r\nSistemde {4} banka, {5} şube, {6} vergi dairesi,\r\n{7} alıcı, {8} alt kullanıcı, {9} onaylanmış \r\n{10} onaylanmamış toplam {11} işlem kayıtlıdır.",
                                             mainAssemblyVersion,
                                             lastUpdate,
                                             dataUpdate,
@@ -54,7 +54,7 @@ namespace CalveZa
                                             Data.Islemler._Islemler.Count - Data.Islemler.OnaylanmisCount,
                                             Data.Islemler._Islemler.Count);
 
-            lblProgramBilgileri.Text = transfer;
+            lblProgramBilgileri.Text = bilgi;
             // Opening the log is possible only when the current log file already exists.
             btnProgramBilgileriHataLoglar.Enabled = System.IO.File.Exists(Logging.CurrentLogFilename);
         }
@@ -67,7 +67,7 @@ namespace CalveZa
         private void pictureBox1_DoubleClick(object sender, EventArgs e)
         {
 
-            iistr = new DateTime(2009, 11, 13).ToString("dd'/'MM'/'yyyy 'röa'");
+            Imza = new DateTime(2009, 11, 13).ToString("dd'/'MM'/'yyyy 'röa'");
             // Focus goes back to the OK button because the F5 handler is attached only to that
             // button's KeyDown event.
             btnProgramBilgileriTamam.Focus();
@@ -81,11 +81,11 @@ namespace CalveZa
 
         private void btnProgramBilgileriTamam_KeyDown(object sender, KeyEventArgs e)
         {
-            // F5 does nothing until the logo has been double-clicked, because iistr stays null
+            // F5 does nothing until the logo has been double-clicked, because Imza stays null
             // until then. Pressing F5 again restarts the count from zero.
-            if (e.KeyCode == Keys.F5 && iistr != null)
+            if (e.KeyCode == Keys.F5 && Imza != null)
             {
-                lblProgramBilgileri.Text = iistr;
+                lblProgramBilgileri.Text = Imza;
                 Counter = 0;
                 timer1.Enabled = true;
             }

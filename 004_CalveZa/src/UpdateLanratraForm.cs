@@ -268,20 +268,20 @@ namespace CalveZa
             //Hesap Bilgileri temizleniyor
             Data.Hesaplar._Hesaplar.Clear();
             //Hesaplar yeniden yazılıyor
-            foreach (oehWebService.oehLdaplar LDAPLIST in HesapBilgileri.oehL)
+            foreach (oehWebService.oehLdaplar GelenHesap in HesapBilgileri.oehL)
             {
                 try
                 {
                     // A blank or whitespace-only GonderimNo counts as 0; any other value that
                     // int.Parse rejects throws, so the account is skipped and counted in hata.
-                    int gelenGonderimNo = string.IsNullOrEmpty(LDAPLIST.GonderimNo.Trim()) ? 0 : int.Parse(LDAPLIST.GonderimNo);
+                    int gelenGonderimNo = string.IsNullOrEmpty(GelenHesap.GonderimNo.Trim()) ? 0 : int.Parse(GelenHesap.GonderimNo);
                     // The stored send number never goes down: if the account was already known
                     // with a higher GonderimNo than the service sends, the local value is kept.
                     // For example, local 12 and incoming 9 keep 12, while local 12 and incoming 15
                     // take 15.
-                    Data.Hesaplar._Hesaplar.Add(new Hesap(LDAPLIST.HesapNo, null, null, Data.Subeler.BankaSube("0071", LDAPLIST.SubeKodu).SubeAd
-                        , LDAPLIST.SubeKodu, LDAPLIST.HesapAdi, LDAPLIST.HesapNo, null, 
-                        oncekiHesaplarGonderimNolari.ContainsKey(LDAPLIST.HesapNo) && oncekiHesaplarGonderimNolari[LDAPLIST.HesapNo] > gelenGonderimNo ? oncekiHesaplarGonderimNolari[LDAPLIST.HesapNo] : gelenGonderimNo,
+                    Data.Hesaplar._Hesaplar.Add(new Hesap(GelenHesap.HesapNo, null, null, Data.Subeler.BankaSube(PritanexSettings.LANRATRA_CODE, GelenHesap.SubeKodu).SubeAd
+                        , GelenHesap.SubeKodu, GelenHesap.HesapAdi, GelenHesap.HesapNo, null, 
+                        oncekiHesaplarGonderimNolari.ContainsKey(GelenHesap.HesapNo) && oncekiHesaplarGonderimNolari[GelenHesap.HesapNo] > gelenGonderimNo ? oncekiHesaplarGonderimNolari[GelenHesap.HesapNo] : gelenGonderimNo,
                         false));
                 }
                 catch { hata++; }
