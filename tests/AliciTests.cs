@@ -79,7 +79,7 @@ namespace Tests
             LOVSec(Icerik, 0);
             Bul<Button>(Icerik, "btnAliciFormSube").PerformClick();
             LOVSec(Icerik, 0);
-            Bul<TextBox>(Icerik, "txtAliciFormHesap3").Text = "4567890";
+            Bul<TextBox>(Icerik, "txtAliciFormHesapNo").Text = "4567890";
             Assert.Equal("TR280003200012300004567890", Bul<TextBox>(Icerik, "txtAliciFormIBAN").Text);
             Bul<TextBox>(Icerik, "txtAliciFormIBAN").Text = "TR290003200012300004567890";
             Assert.Equal("IBAN hatalıdır.", Kaydet());

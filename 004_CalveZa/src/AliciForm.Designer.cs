@@ -52,7 +52,7 @@ namespace CalveZa
             this.label1 = new System.Windows.Forms.Label();
             this.btnAliciFormBanka = new System.Windows.Forms.Button();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.txtAliciFormHesap3 = new System.Windows.Forms.TextBox();
+            this.txtAliciFormHesapNo = new System.Windows.Forms.TextBox();
             this.btnAliciFormVergiDaire = new System.Windows.Forms.Button();
             this.txtAliciFormVergiNo = new System.Windows.Forms.TextBox();
             this.txtAliciFormEmail = new System.Windows.Forms.TextBox();
@@ -409,24 +409,24 @@ namespace CalveZa
             // panel1
             // 
             this.tableAliciBilgisi.SetColumnSpan(this.panel1, 2);
-            this.panel1.Controls.Add(this.txtAliciFormHesap3);
+            this.panel1.Controls.Add(this.txtAliciFormHesapNo);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(183, 198);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(469, 29);
             this.panel1.TabIndex = 24;
             // 
-            // txtAliciFormHesap3
+            // txtAliciFormHesapNo
             // 
-            this.txtAliciFormHesap3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.txtAliciFormHesapNo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAliciFormHesap3.Location = new System.Drawing.Point(0, 0);
-            this.txtAliciFormHesap3.MaxLength = 19;
-            this.txtAliciFormHesap3.Name = "txtAliciFormHesap3";
-            this.txtAliciFormHesap3.Size = new System.Drawing.Size(469, 20);
-            this.txtAliciFormHesap3.TabIndex = 26;
-            this.txtAliciFormHesap3.TextChanged += new System.EventHandler(this.AutoFillHesapNoIBAN);
-            this.txtAliciFormHesap3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Enter_Key);
+            this.txtAliciFormHesapNo.Location = new System.Drawing.Point(0, 0);
+            this.txtAliciFormHesapNo.MaxLength = 19;
+            this.txtAliciFormHesapNo.Name = "txtAliciFormHesapNo";
+            this.txtAliciFormHesapNo.Size = new System.Drawing.Size(469, 20);
+            this.txtAliciFormHesapNo.TabIndex = 26;
+            this.txtAliciFormHesapNo.TextChanged += new System.EventHandler(this.AutoFillHesapNoIBAN);
+            this.txtAliciFormHesapNo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Enter_Key);
             // 
             // btnAliciFormVergiDaire
             // 
@@ -562,7 +562,7 @@ namespace CalveZa
         private System.Windows.Forms.Button btnAliciFormSube;
         private System.Windows.Forms.TextBox txtAliciFormSube;
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.TextBox txtAliciFormHesap3;
+        private System.Windows.Forms.TextBox txtAliciFormHesapNo;
         private System.Windows.Forms.TextBox txtAliciFormHesapAdi;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TextBox txtAliciFormVergiDaire;

@@ -304,7 +304,7 @@ namespace CalveZa
             string IBAN = txtAliciFormIBAN.Text;
 
             // A null sender (from NewBankSelected) also takes the account-to-IBAN path.
-            if (sender == (Object)txtAliciFormIBAN)
+            if (sender == txtAliciFormIBAN)
             {
                 // A typed or pasted IBAN is only resolved once it reaches 26 characters, the
                 // field's MaxLength. Bank, branch and account are cleared so they are derived from
@@ -417,7 +417,7 @@ namespace CalveZa
         {
             Sube = NewSube;
             txtAliciFormSube.Text = string.Format("{0} - {1}", Sube.SubeKod, Sube.SubeAd);
-            txtAliciFormHesap3.Focus();
+            txtAliciFormHesapNo.Focus();
         }
 
         private void NewVergiDaireSelected(BriteNor.VergiDaire NewVergiDaire)
@@ -435,13 +435,13 @@ namespace CalveZa
             get
             {
                 if (Banka == null) return null;
-                return txtAliciFormHesap3.Text.Trim();
+                return txtAliciFormHesapNo.Text.Trim();
             }
             set
             {
                 if (string.IsNullOrEmpty(value)) return;
                 if (Banka == null) return;
-                txtAliciFormHesap3.Text = value;
+                txtAliciFormHesapNo.Text = value;
             }
         }
     }

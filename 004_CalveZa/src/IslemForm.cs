@@ -10,7 +10,6 @@ namespace CalveZa
     public partial class IslemForm : UserControl
     {
         Islem Islem;
-        ProcessCompleteHandler h;
         CommonLOV MusteriHesapLOV;
         MusteriHesap MusteriHesap;
         bool DataChanged = false;
@@ -78,36 +77,7 @@ namespace CalveZa
         }
 
         public delegate void ProcessCompleteHandler(object sender, ProcessEventArgs e);
-        public event ProcessCompleteHandler ProcessComplete
-        {
-            add
-            {
-                // Lock-free add: it retries until no other thread has replaced the handler list
-                // between the read and the swap.
-                ProcessCompleteHandler h;
-                ProcessCompleteHandler y;
-                do
-                {
-                    h = this.h;
-                    y = (ProcessCompleteHandler)Delegate.Combine(h, value);
-                }
-                while (System.Threading.Interlocked.CompareExchange<ProcessCompleteHandler>(ref this.h, y, h) != h);
-            }
-            remove
-            {
-                // Same compare-and-swap retry as add, but removing the handler.
-                ProcessCompleteHandler h;
-                ProcessCompleteHandler y;
-                do
-                {
-                    h = this.h;
-                    y = (ProcessCompleteHandler)Delegate.Remove(h, value);
-                }
-                while (System.Threading.Interlocked.CompareExchange<ProcessCompleteHandler>(ref this.h, y, h) != h);
-            }
-        }
-
-
+        public event ProcessCompleteHandler ProcessComplete;
 
         private void IslemForm_Load(object sender, EventArgs e)
         {
@@ -207,7 +177,7 @@ namespace CalveZa
             LanratraXmlSerializable.Save<Islemler>(ref Data.Islemler);
             // Saving assumes a ProcessComplete subscriber exists. The bool tells the host whether
             // a transaction was stored.
-            h(sender, new ProcessEventArgs(true));
+            ProcessComplete(sender, new ProcessEventArgs(true));
         }
 
         private void btnIslemFormIptal_Click(object sender, EventArgs e)
@@ -216,13 +186,13 @@ namespace CalveZa
             // "No" keeps the panel open.
             if (!DataChanged)
             {
-                h(sender, new ProcessEventArgs(false));
+                ProcessComplete(sender, new ProcessEventArgs(false));
                 return;
             }
             DialogResult dr = MessageBox.Show("Yapılan değişiklikleri iptal etmek istediğinizden emin misiniz?", "Uyarı", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (dr == DialogResult.Yes)
             {
-                h(sender, new ProcessEventArgs(false));
+                ProcessComplete(sender, new ProcessEventArgs(false));
                 return;
             }
         }
