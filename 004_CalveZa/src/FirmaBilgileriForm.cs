@@ -601,10 +601,8 @@ namespace CalveZa
                 return null;
             }
             // Priority comes from the combo text, so the "Evet" wording must match the list item.
-            Hesap tmpHesap = new Hesap(txtHesapKodu.Text.Trim(), txtFirmaAdi.Text.Trim(), txtMusteriKodu.Text.Trim(), Sube.SubeAd, Sube.SubeKod, txtHesapAdi.Text.Trim(), txtHesapKodu.Text.Trim(), cmbHesapTipi.Text, 0,
+            return new Hesap(txtHesapKodu.Text.Trim(), txtFirmaAdi.Text.Trim(), txtMusteriKodu.Text.Trim(), Sube.SubeAd, Sube.SubeKod, txtHesapAdi.Text.Trim(), txtHesapKodu.Text.Trim(), cmbHesapTipi.Text, 0,
                 cmbHesapDurum.Text == "Evet");
-
-            return tmpHesap;
         }
 
         private bool IsNumeric(String value)
@@ -615,9 +613,9 @@ namespace CalveZa
 
         private int TryIntegerParse(String value)
         {
-            int test;
-            if (int.TryParse(value, out test))
-                return test;
+            int intValue;
+            if (int.TryParse(value, out intValue))
+                return intValue;
             else
                 return 0;
         }

@@ -173,9 +173,9 @@ namespace CalveZa
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.groupUpdateData);
             this.Controls.Add(this.lblPleaseWait);
-            this.Name = "UpdateDataForm";
+            this.Name = "UpdateLanratraForm";
             this.Size = new System.Drawing.Size(400, 252);
-            this.Load += new System.EventHandler(this.UpdateDataForm_Load);
+            this.Load += new System.EventHandler(this.UpdateLanratraForm_Load);
             this.groupUpdateData.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

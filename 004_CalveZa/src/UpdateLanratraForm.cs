@@ -228,7 +228,7 @@ namespace CalveZa
             groupUpdateData.Location = new Point((this.Width - groupUpdateData.Width) / 2, (this.Height - groupUpdateData.Height) / 2);
         }
 
-        private void UpdateDataForm_Load(object sender, EventArgs e)
+        private void UpdateLanratraForm_Load(object sender, EventArgs e)
         {
             // Without an internet connection the control reports failure immediately with a null
             // sender and never shows the update group.

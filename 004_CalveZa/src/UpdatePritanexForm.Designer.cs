@@ -168,7 +168,7 @@ namespace CalveZa
             this.Controls.Add(this.lblPleaseWait);
             this.Name = "UpdatePritanexForm";
             this.Size = new System.Drawing.Size(400, 252);
-            this.Load += new System.EventHandler(this.UpdateDataForm_Load);
+            this.Load += new System.EventHandler(this.UpdatePritanexForm_Load);
             this.groupUpdateData.ResumeLayout(false);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -16,11 +16,11 @@ namespace CalveZa
         }
 
         /// <summary>
-        /// UpdateDataForm form is loaded. 
+        /// UpdatePritanexForm is loaded. 
         /// If internet connection is not available, fire UpdateComplete(false). 
         /// Else show the update prompt.
         /// </summary>
-        private void UpdateDataForm_Load(object sender, EventArgs e)
+        private void UpdatePritanexForm_Load(object sender, EventArgs e)
         {
             // With no connection, UpdateComplete is raised with a null sender from inside Load and
             // the prompt is never shown. If no handler is attached, the null event throws here.
