@@ -110,12 +110,12 @@ namespace CalveZa
 
         void listAliciBilgileri_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var Enabled = listAliciBilgileri.SelectedObject != null;
+            var isSelected = listAliciBilgileri.SelectedObject != null;
             var multiselect = listAliciBilgileri.SelectedObjects != null && listAliciBilgileri.SelectedObjects.Count > 1;
-            btnAliciDuzenleme.Enabled = Enabled;
+            btnAliciDuzenleme.Enabled = isSelected;
             // Edit and new payment need exactly one row; delete also accepts several.
-            btnAliciSilme.Enabled = Enabled || multiselect;
-            btnAliciYeniOdeme.Enabled = Enabled;
+            btnAliciSilme.Enabled = isSelected || multiselect;
+            btnAliciYeniOdeme.Enabled = isSelected;
         }
 
         void listAliciBilgileri_DoubleClick(object sender, EventArgs e)

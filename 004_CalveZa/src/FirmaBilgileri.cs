@@ -30,7 +30,7 @@ namespace CalveZa
         {
             // The returned number is an index into imagelistDurum, so the order of its images
             // decides which icon each state gets.
-            colFirmaDurum.ImageGetter = new ImageGetterDelegate(ImageSetter);
+            colFirmaDurum.ImageGetter = new ImageGetterDelegate(DurumImageGetter);
             // This replaces Data.Hesaplar through ref and must run before SetObjects, or the list
             // binds to the old collection.
             LanratraXmlSerializable.Load<Hesaplar>(ref Data.Hesaplar);
@@ -40,7 +40,7 @@ namespace CalveZa
             this.listFirmaHesaplari.DeselectAll();
         }
 
-        private Object ImageSetter(Object row)
+        private Object DurumImageGetter(Object row)
         {
             Hesap hesap = row as Hesap;
 

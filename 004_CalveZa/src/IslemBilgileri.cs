@@ -170,7 +170,7 @@ namespace CalveZa
             // nothing saved.
             if (listEftHavaleIslemleri.SelectedObject == null && (listEftHavaleIslemleri.SelectedObjects == null || listEftHavaleIslemleri.SelectedObjects.Count == 0)) return;
             bool Multiple = listEftHavaleIslemleri.SelectedObjects.Count > 1;
-            bool Works = true;
+            bool ayniParaBirimi = true;
             string Doviz = "";
             List<Islem> IslemList = new List<Islem>();
             decimal Tutar = 0;
@@ -186,12 +186,12 @@ namespace CalveZa
                     if (Doviz == "") Doviz = Item.AliciHesap.ParaBirimi;
                     else if (Doviz != Item.AliciHesap.ParaBirimi)
                     {
-                        Works = false;
+                        ayniParaBirimi = false;
                         break;
                     }
                     IslemList.Add(Item);
                 }
-                if (!Works)
+                if (!ayniParaBirimi)
                 {
                     MessageBox.Show("Seçilen işlemler aynı para biriminden değil.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -231,9 +231,8 @@ namespace CalveZa
             // the payment file and the saved data agree.
             foreach (Islem item in IslemList)
             {
-                Item = item;
-                Item.DurumText = "Onaylanmış";
-                Item.KaynakHesap = selectedHesap;
+                item.DurumText = "Onaylanmış";
+                item.KaynakHesap = selectedHesap;
             }
             string talimat = Talimat.CreatePaymentFile(selectedHesap, IslemList, out string title);
             // Saved only after the file was created. If CreatePaymentFile throws, the rows are
