@@ -286,10 +286,10 @@ namespace CalveZa
 
         private void AnaKullaniciLogin()
         {
-            AnaKullaniciLoginPS();
+            AnaKullaniciLoginPRITANEX();
         }
 
-        private void AnaKullaniciLoginPS()
+        private void AnaKullaniciLoginPRITANEX()
         {
             LanratraXmlSerializable.Load<Ayarlar>(ref Data.Ayarlar);
 

@@ -206,14 +206,14 @@ namespace CalveZa
                 Status += "\n" + e.Error.Message;
             if (e.Cancelled || e.Error != null)
             {
-                Status += string.Format("\nGüncelleme iptal edildi.");
+                Status += "\nGüncelleme iptal edildi.";
                 lblStatus.Text = Status;
                 btnUpdateDataControl.Visible = false;
                 btnUpdateDataCancel.Visible = true;
             }
             else
             {
-                Status += string.Format("\nGüncelleme tamamlandı.");
+                Status += "\nGüncelleme tamamlandı.";
                 lblStatus.Text = Status;
                 btnUpdateDataCancel.Visible = false;
                 btnUpdateDataConfirm.Visible = false;
