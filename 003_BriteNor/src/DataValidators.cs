@@ -143,34 +143,34 @@ namespace BriteNor
         /// </summary>
         private static int VergiNoCheckDigit(String VergiNo)
         {
-            double[] Array = new double[10];
+            double[] Digits = new double[10];
 
             double Number, CheckDigit;
 
             for (int i = 1; i < 10; i++)
             {
-                Array[i] = Convert.ToDouble(VergiNo.Substring(i - 1, 1));
+                Digits[i] = Convert.ToDouble(VergiNo.Substring(i - 1, 1));
             }
 
             for (int i = 1; i < 10; i++)
             {
-                Number = (Array[i] + 10 - i) % 10;
-                Array[i] = Number;
+                Number = (Digits[i] + 10 - i) % 10;
+                Digits[i] = Number;
             }
 
             for (int i = 1; i < 10; i++)
             {
-                Array[i] = Convert.ToDouble(Array[i] * (Math.Pow(2, (10 - i))));
+                Digits[i] = Digits[i] * Math.Pow(2, 10 - i);
             }
 
             for (int i = 1; i < 10; i++)
             {
-                if (Array[i] != 0)
+                if (Digits[i] != 0)
                 {
                     // Sums the digits of each weighted value modulo 9, with 0 mapped to 9 for
                     // non-zero values.
-                    Number = ((Math.Floor(Array[i] / 1000)) + Math.Floor(Array[i] / 100) % 10 + Math.Floor(((Array[i] % 100) / 10)) + (Array[i] % 10)) % 9;
-                    Array[i] = (Number != 0) ? Number : 9;
+                    Number = ((Math.Floor(Digits[i] / 1000)) + Math.Floor(Digits[i] / 100) % 10 + Math.Floor(((Digits[i] % 100) / 10)) + (Digits[i] % 10)) % 9;
+                    Digits[i] = (Number != 0) ? Number : 9;
                 }
             }
 
@@ -178,7 +178,7 @@ namespace BriteNor
 
             for (int i = 1; i < 10; i++)
             {
-                Number += Array[i];
+                Number += Digits[i];
             }
 
             if (Number % 10 == 0)
